@@ -1,6 +1,4 @@
 using System;
-using DeviceProtocols;
-using CommonDeviceSettings;
 
 namespace IxmeTec
 {

@@ -5,23 +5,9 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using ZENDEZA.DataSetInitTableAdapters;
-using ZENDEZA.DataSetInit_Icons;
-using ZENDEZA.FormHelpers;
-using FORT_11.Communication.COM_port;
-using FORT_11.FormData;
-using FORT_11.FormData.EEPROM_Table.Port;
-using FORT_11.FormData.EEPROM_Table.SlaveRange;
-using FORT_11.FormData.EEPROM_Table.SensorsTable;
 using XPTable.Models;
-using ZENDEZA.FormData.NetTable.NetRow;
-using ZENDEZA.FormData.NetTable.Value;
-using ZENDEZA.FormData.SettingTable;
-using ZENDEZA.FormData.SlaveTable;
-using ZENDEZA.FormData.SlaveTable.SlaveRow;
 using System.Drawing.Imaging;
 using System.IO.Compression;
-using ZENDEZA.AutoUpgradeThread;
 
 namespace ZENDEZA {
     public partial class Main : Form {

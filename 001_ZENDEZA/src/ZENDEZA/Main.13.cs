@@ -16,7 +16,6 @@ using LibUsbDotNet.Main;
 
 using RalvaVik;
 using RalvaVik.Classes;
-using ixmeTec;
 
 namespace ZENDEZA
 {
@@ -178,7 +177,7 @@ namespace ZENDEZA
             for (int i = 0; i < 3; i++)
             {
                 fort.GetFortParam(hw_ver.id);
-                await TaskEx.Delay(3000);
+                await Task.Delay(3000);
                 if (!CheckConnectedDevice)
                     break;
             }
@@ -246,7 +245,7 @@ namespace ZENDEZA
                     PortClose();
                 }
                 OnDisconnect();
-                await TaskEx.Delay(2000);
+                await Task.Delay(2000);
                 if (this.IsOpen())
                 {
                     PortClose();

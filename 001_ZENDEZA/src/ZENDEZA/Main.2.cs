@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using RalvaVik;
 using ZENDEZA.Classes;
-using ZENDEZA.Properties;
 using LibUsbDotNet;
 using LibUsbDotNet.LibUsb;
 using LibUsbDotNet.Main;
@@ -1045,7 +1044,6 @@ namespace ZENDEZA
             }
         }
 
-        private delegate void DebugStateProcessCollback(List<byte> packet);
 
         /// <summary>
         /// Builds a command with id 129. The high id byte is OR-ed with 0xC0 (64 | 128), and the

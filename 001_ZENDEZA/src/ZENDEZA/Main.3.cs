@@ -10,16 +10,13 @@ using System.Timers;
 using System.Collections;
 using RalvaVik.Classes;
 using System.IO.Ports;
-using XPTable.Renderers;
 using XPTable.Editors;
 using XPTable.Models;
 using XPTable.Events;
-using UsbLibrary;
 using RalvaVik;
 using LibUsbDotNet;
 using System.Windows.Threading;
 using ImageComboBox;
-using RalvaVik.FileOperation;
 using IxmeTec;
 
 

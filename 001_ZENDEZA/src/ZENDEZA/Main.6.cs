@@ -8,8 +8,6 @@ using LibUsbDotNet.Info;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using RalvaVik.Classes;
-using IxmeTec.Flash;
-using IxmeTec.Extensions;
 using System.Text;
 
 namespace ZENDEZA

@@ -625,7 +625,7 @@ namespace ZENDEZA
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            btConnect_Click(sender, e);
+            tsbConnect_Click(sender, e);
         }
 
 

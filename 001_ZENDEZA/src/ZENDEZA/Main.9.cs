@@ -232,7 +232,6 @@ namespace ZENDEZA
         
 
 
-        delegate void GUIToClose_delegate();
         /// <summary>
         /// Re-posts itself to the UI thread when called from a USB or TCP callback, because it
         /// touches controls.
@@ -482,7 +481,7 @@ namespace ZENDEZA
         {
             try
             {
-                btConnect_Click(null, null);
+                tsbConnect_Click(null, null);
             }
             catch (Exception ex)
             {

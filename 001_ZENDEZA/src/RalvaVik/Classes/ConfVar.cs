@@ -1,7 +1,6 @@
 namespace RalvaVik.Classes
 {
     using System.Windows.Forms;
-    using comconnect;
     using System;
     using System.Collections.Generic;  
     using System.Linq;
