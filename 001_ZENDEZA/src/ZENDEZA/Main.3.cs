@@ -730,7 +730,7 @@ namespace ZENDEZA
                                 // build one continuous hex string. The reply then also falls
                                 // through to the generic decoding below, which appends to the same
                                 // str.
-                                for (int i = 6; i < len; i++)
+                                for (int i = 6; i < 6 + len; i++)
                                 {
                                     str += packet[i].ToString("x2");
                                 }
@@ -738,7 +738,7 @@ namespace ZENDEZA
                             }
                             if (number == 0x027b)
                             {
-                                for (int i = 6; i < len; i++)
+                                for (int i = 6; i < 6 + len; i++)
                                 {
                                     str += packet[i].ToString("x2");
                                 }
