@@ -1563,6 +1563,9 @@ namespace ZENDEZA
                             else cbTEST_BIT_ON.Checked = false;
                         }
                         break;
+                    case 232:
+                        SetOnewireFilters(confvar.Value);
+                        break;
                     case 635:
                         SetBLEMacAddress(confvar.Value);
                         break;

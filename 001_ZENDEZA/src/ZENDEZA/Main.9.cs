@@ -1180,6 +1180,9 @@ namespace ZENDEZA
                 FWare_pointer++;
             }
             frProgress.lbParamName.Text = Convert.ToInt16((Convert.ToDecimal(FWare_pointer) / VM.bytes.Count) * 100).ToString() + "%";
+            // Kept for timerSendFile_Tick, which resends it until the block is acknowledged.
+            GlobalBuf = buf;
+            CountAttemptsSendFile = 0;
             fort.SendCommand(buf);
 
         }

@@ -83,6 +83,12 @@ namespace RalvaVik.Classes
                 win.cbMonit.Enabled = true;
             }
             win.ShowDialog();
+            // OK starts the write chain: 0x120 now, 0x121 on its ack, then the read-back.
+            if (win.success)
+            {
+                saveParam.Event += new EventSaveParam(Save_AUTH_E);
+                fort.SetFortParam(0x120, win.tbAUTH_E_Password.Text);
+            }
             return win.success;
         }
 
@@ -141,7 +147,9 @@ namespace RalvaVik.Classes
             waitLoad = true;           
 
             saveParam.Event -= new EventSaveParam(Save_AUTH_M);
-            TestPassword(saveparams);
+            // The ack is handled inside the port thread's Invoke, which must return before the
+            // read-back can be answered, so TestPassword runs as the next UI message.
+            System.Threading.SynchronizationContext.Current.Post(s => TestPassword(saveparams), null);
                
         }
     }
