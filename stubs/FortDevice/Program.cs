@@ -68,10 +68,10 @@ namespace FortDevice
             if (args.Length == 0 || args.Length % 2 == 0)
             {
                 Console.WriteLine("usage: FortDevice <var.txt> [--usb 127.0.0.1:7771] [--tcp 127.0.0.1:<port>] [--serial 0001234]"
-                    + " [--hw 08.10] [--sw 10.00] [--password 1234] [--imei 861234567890123]");
+                    + " [--hw 08.10] [--sw 10.00] [--password 1234] [--imei 861234567890123] [--values Default.frt]");
                 return 1;
             }
-            string usb = null, tcp = null;
+            string usb = null, tcp = null, values = null;
             for (int i = 1; i < args.Length; i += 2)
             {
                 string v = args[i + 1];
@@ -84,6 +84,7 @@ namespace FortDevice
                     case "--sw": sw = v; break;
                     case "--password": password = v; break;
                     case "--imei": imei = v; break;
+                    case "--values": values = v; break;
                     default: Console.WriteLine("unknown option " + args[i]); return 1;
                 }
             }
@@ -97,6 +98,8 @@ namespace FortDevice
                 p.Data = new byte[Size(p)];
                 store[id] = p;
             }
+            if (values != null)
+                Load(values);
             Preset(262, "HW_VERSION", hw);
             Preset(263, "SW_VERSION", sw);
             Preset(264, "SERIAL_NUMBER", serial);
@@ -133,6 +136,28 @@ namespace FortDevice
         {
             if (!store.ContainsKey(id)) store[id] = new Param { Name = name, Type = "s", Len = 16 };
             store[id].Data = Fit(store[id], Encoding.ASCII.GetBytes(text));
+        }
+
+        /// <summary>
+        /// Starting values from a configuration file in the configurator's XML form (param Id,
+        /// Value), each encoded by its var.txt type.
+        /// </summary>
+        static void Load(string file)
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(file);
+            foreach (System.Xml.XmlNode node in doc.GetElementsByTagName("param"))
+            {
+                Param p;
+                string v = node.Attributes["Value"].Value;
+                if (v == "" || !store.TryGetValue(int.Parse(node.Attributes["Id"].Value), out p)) continue;
+                byte[] data;
+                if (p.Type == "w" || p.Type == "l") data = BitConverter.GetBytes(long.Parse(v));
+                else if (p.Type == "f") data = BitConverter.GetBytes(float.Parse(v.Replace(',', '.'), CultureInfo.InvariantCulture));
+                else if (p.Type == "b" && p.Len == 1) data = new[] { byte.Parse(v) };
+                else data = v.Select(c => (byte)c).ToArray();
+                p.Data = Fit(p, data);
+            }
         }
 
         static void Log(string link, string text)
