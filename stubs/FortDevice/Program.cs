@@ -54,6 +54,10 @@ namespace FortDevice
         static readonly List<Link> links = new List<Link>();
         static readonly HashSet<int> unlocked = new HashSet<int>();
         static readonly Queue<byte[]> records = new Queue<byte[]>();
+        /// <summary>
+        /// Ids (--fail) whose next write is answered with error status 2, once each.
+        /// </summary>
+        static readonly HashSet<int> failOnce = new HashSet<int>();
         static string serial = "0001234", hw = "08.10", sw = "10.00", password = "1234", imei = "861234567890123";
         static DateTime usbDownUntil = DateTime.MinValue;
         static List<byte> fware = new List<byte>(), voice = new List<byte>();
@@ -68,7 +72,7 @@ namespace FortDevice
             if (args.Length == 0 || args.Length % 2 == 0)
             {
                 Console.WriteLine("usage: FortDevice <var.txt> [--usb 127.0.0.1:7771] [--tcp 127.0.0.1:<port>] [--serial 0001234]"
-                    + " [--hw 08.10] [--sw 10.00] [--password 1234] [--imei 861234567890123] [--values Default.frt]");
+                    + " [--hw 08.10] [--sw 10.00] [--password 1234] [--imei 861234567890123] [--values Default.frt] [--fail 259,279]");
                 return 1;
             }
             string usb = null, tcp = null, values = null;
@@ -85,6 +89,7 @@ namespace FortDevice
                     case "--password": password = v; break;
                     case "--imei": imei = v; break;
                     case "--values": values = v; break;
+                    case "--fail": foreach (string id in v.Split(',')) failOnce.Add(int.Parse(id)); break;
                     default: Console.WriteLine("unknown option " + args[i]); return 1;
                 }
             }
@@ -388,7 +393,7 @@ namespace FortDevice
             }
             Param p;
             int ackId = id;
-            byte status = 0;
+            byte status = (byte)(failOnce.Remove(id) ? 2 : 0);
             List<byte> fields = new List<byte>();
             string what;
             switch (id)
@@ -409,15 +414,20 @@ namespace FortDevice
                     fields.AddRange(data.Take(4));
                     what = "format voice area";
                     break;
-                case 0x81:
-                    // A black-box record; the configurator sends the next one on the 0x100 ack.
+                case 0x81 when !store.ContainsKey(0x81) || data.Length != store[0x81].Len:
+                    // A black-box record (id 129 is also the 2-byte setting CCFT, told apart by
+                    // its length); the configurator sends the next one on the 0x100 ack.
                     records.Enqueue(data);
                     ackId = 0x100;
                     what = "black-box record " + Hex(data) + ", " + records.Count + " kept";
                     break;
                 case 0x100:
+                    // A new black-box test: the records of an earlier one are dropped.
+                    records.Clear();
+                    what = "black-box test start";
+                    break;
                 case 0x101:
-                    what = "black-box command";
+                    what = "black-box read request";
                     break;
                 default:
                     if (!store.TryGetValue(id, out p))
@@ -622,30 +632,40 @@ namespace FortDevice
         }
 
         /// <summary>
-        /// Every 10 s a debug frame to the links in use: type 2, id 17 (a source, a text and a line
-        /// of detail) or id 22 (message id 1 and a 4-byte value, here the uptime in seconds).
+        /// Every 10 s a frame to the links in use, in turn: type 2 id 17 (a source, a text and a
+        /// line of detail: the GPS fix, later "#IMEI" or "<GPS action", lines the user log knows),
+        /// type 2 id 22 (message id 1 and a 4-byte value, here the uptime in seconds) and type 3,
+        /// the debug state (no length: version, interface 1 = USB and task/level pairs, 18 bytes
+        /// after the type, then the crc).
         /// </summary>
         static void SendDebug(int n)
         {
             List<byte> payload;
             string shown;
-            byte debugId;
+            byte[] frame;
             if (n % 2 == 0)
             {
-                string text = "GPS", info = "fix 3D, sat " + (7 + tick % 4);
-                payload = new List<byte> { 3, (byte)text.Length };
+                string text = n % 4 == 0 ? "GPS" : n % 8 == 2 ? "#IMEI" : "<GPS action";
+                string info = n % 4 == 0 ? "fix 3D, sat " + (7 + tick % 4) : n % 8 == 2 ? imei : "0";
+                payload = new List<byte> { (byte)(text == "#IMEI" ? 2 : 3), (byte)text.Length };
                 payload.AddRange(Encoding.ASCII.GetBytes(text + info));
-                debugId = 17;
-                shown = "debug 17 GPS: " + info;
+                frame = Frame(new byte[] { 2, 17 }, payload);
+                shown = "debug 17 " + text + ": " + info;
             }
-            else
+            else if (n % 4 == 1)
             {
                 payload = new List<byte> { 1, 0, 1 };
                 payload.AddRange(BitConverter.GetBytes((uint)((n + 1) * 10)));
-                debugId = 22;
+                frame = Frame(new byte[] { 2, 22 }, payload);
                 shown = "debug 22 message 1 = " + (n + 1) * 10;
             }
-            byte[] frame = Frame(new byte[] { 2, debugId }, payload);
+            else
+            {
+                List<byte> state = new List<byte> { 0x7E, 3, 2, 1, 1, 3, 2, 2, 3, 3, 4, 1, 5, 0, 0, 0, 0, 0, 0, 0 };
+                state.Add(Crc8(state));
+                frame = state.ToArray();
+                shown = "debug state (type 3): version 2, interface USB, tasks 1-4 at levels 3, 2, 3, 1";
+            }
             List<Link> active;
             lock (sync) active = links.Where(l => l.Active).ToList();
             foreach (Link l in active)

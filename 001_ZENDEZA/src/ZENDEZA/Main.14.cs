@@ -109,6 +109,8 @@ namespace ZENDEZA
             fort = new Fort(fortConf, loadParam);
 
             InitializeComponent();
+            // The designer parts set up the operator presets but do not hook their handler.
+            icbOperator.SelectedIndexChanged += icbOperator_SelectedIndexChanged;
 
             frSetting = new Setting();
             frSetting.nudPeriod.Value = conf.RepeatInterval;
@@ -133,11 +135,14 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Read, write and reset stay locked until a device has answered the connect probe.
+        /// Read, write and reset stay locked until a device has answered the connect probe. The
+        /// controls start from Default.frt, so saving a file before any read finds a value in each
+        /// (SaveParamGeneral converts the CAN masks from their hex text).
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
             OnDisconnect();
+            ClearControls();
         }
 
         /// <summary>

@@ -436,5 +436,23 @@ namespace ZENDEZA
         private void tpProfile2_Click(object sender, EventArgs e)
         {
         }
+
+        /// <summary>
+        /// Black-box test, "write records": a write of 0x100 (header only) starts it; each 0x100
+        /// acknowledgement then sends the next of RecCount records (SendBBRecord), numbered from
+        /// 0, so the first one read back follows lastNum -1.
+        /// </summary>
+        private void bt_Click(object sender, EventArgs e)
+        {
+            if (!IsOpen())
+            {
+                ShowNotConnect();
+                return;
+            }
+            bbToSend = (int)RecCount.Value;
+            RecWritedLabel.Text = "0";
+            lastNum = -1;
+            fort.SendCommand(new List<byte> { 0x41 | 0x80, 0x00 });
+        }
     }
 }

@@ -756,9 +756,9 @@ namespace ZENDEZA
                         }
                         else if (packet_id == 3)
                         {
-                            // State packets of type 3 carry no length field. They are always read
-                            // as a fixed 19 more bytes after this one.
-                            length = 19;
+                            // State packets of type 3 carry no length field: DEBUG_STATE_SIZE bytes
+                            // of state from this one on, then the crc, as ProcessNextByte reads them.
+                            length = DEBUG_STATE_SIZE - 1;
                             packet.Add(cc);
                             rcv_state = 5;
                         }

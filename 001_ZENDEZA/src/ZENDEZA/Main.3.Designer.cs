@@ -1066,6 +1066,7 @@ namespace ZENDEZA
 			resources.ApplyResources(this.btSave, "btSave");
 			this.btSave.Name = "btSave";
 			this.btSave.UseVisualStyleBackColor = true;
+			this.btSave.Click += new global::System.EventHandler(this.btSave_Click);
 			resources.ApplyResources(this.BadLabel, "BadLabel");
 			this.BadLabel.Name = "BadLabel";
 			resources.ApplyResources(this.label10, "label10");
@@ -1108,6 +1109,7 @@ namespace ZENDEZA
 			resources.ApplyResources(this.bt, "bt");
 			this.bt.Name = "bt";
 			this.bt.UseVisualStyleBackColor = true;
+			this.bt.Click += new global::System.EventHandler(this.bt_Click);
 			resources.ApplyResources(this.TERMINAL_NAME, "TERMINAL_NAME");
 			this.TERMINAL_NAME.Name = "TERMINAL_NAME";
 			resources.ApplyResources(this.textBox1, "textBox1");

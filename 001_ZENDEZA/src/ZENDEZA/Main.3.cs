@@ -206,6 +206,13 @@ namespace ZENDEZA
                                  if (val == 0)
                                  {
                                       AddToLog("Format completed");
+                                      // A format on its own (btnFormat, no upload dialog open)
+                                      // ends here; only btnWriteFWarre's upload goes on.
+                                      if (!this.frProgress.Visible)
+                                      {
+                                           MessageBox.Show(resources.GetString("FormatComlite", clt));
+                                           return;
+                                      }
                                       fort.GetFortParam(0x106);
                                       this.frProgress.label1.Text = resources.GetString("QueryVersionSoft", clt);
                                       isFirmWareLoad = true;
@@ -684,7 +691,8 @@ namespace ZENDEZA
                             // Read replies for parameters that are not in the configuration are
                             // dropped.
                             ConfVar val = fortConf.Find(number);
-                            if (val == null)
+                            // 0x100 (a black-box record read back) is no setting of var.txt.
+                            if (val == null && number != 0x100)
                                 return;
                             string str = "";
                             int Value = 0;
@@ -719,6 +727,8 @@ namespace ZENDEZA
                                     {
                                         str = "bad: " + str;
                                     }
+                                    // The record read back, as one line of the debug table.
+                                    DebugLineAdd("BB", lastNum.ToString(), str, Color.Black, had_error ? Color.Pink : Color.White, DateTime.Now, "", "");
                                 }
                                 // Record readbacks always return here and never reach the generic
                                 // decoding below.
@@ -826,9 +836,18 @@ namespace ZENDEZA
 
         
 
+        /// <summary>
+        /// Black-box test, "read a record": a write of 0x101 (header only); its acknowledgement
+        /// reads the next record back (fort.ReadBBRecord) and the 0x100 reply checks its number.
+        /// </summary>
         private void btSave_Click(object sender, EventArgs e)
         {
-
+            if (!IsOpen())
+            {
+                ShowNotConnect();
+                return;
+            }
+            fort.SendCommand(new List<byte> { 0x41 | 0x80, 0x01 });
         }
 
         private void timerReadStatus_Tick(object sender)

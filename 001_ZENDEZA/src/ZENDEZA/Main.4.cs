@@ -87,6 +87,9 @@ namespace ZENDEZA
             NextRow = false;
             timerGetSerialPorts.Enabled = true;
             loadparam = fortConf.GetLoadList(param);
+            // The grid shows the group being read, as SetNextRow and SetRow colour a row per
+            // parameter.
+            comboBox1.SelectedIndex = param < comboBox1.Items.Count ? param : -1;
             // Sorting by stringVersion groups parameters by firmware version, so SetNextRow can
             // stop at the first entry newer than the connected device.
             loadparam = loadparam.OrderBy(t => t.stringVersion).ToList();
@@ -270,7 +273,7 @@ namespace ZENDEZA
         }
         private void tParamGrid_CellPropertyChanged(object sender, CellEventArgs e)
         {
-            // Column 2 holds the value; only edits there mark the parameter for writing. Column 0
+            // Column 2 holds the value; only edits there are kept and mark the parameter for writing. Column 0
             // holds the id used for the lookup.
             if (e.Cell.Index == 2)
             {
@@ -278,6 +281,7 @@ namespace ZENDEZA
                 // The id is replaced by its list index, and paramList is then indexed by that
                 // position.
                 id = fortConf.FindIndex(id);
+                fortConf.paramList[id].Value = e.Cell.Text;
                 fortConf.paramList[id].update = true;
                 e.Cell.Row.BackColor = Color.FromArgb(222, 222, 222);
             }
@@ -289,6 +293,8 @@ namespace ZENDEZA
         private void SaveParam()
         {
             paramIndex = 0;
+            // All rows: the written parameters may come from any group.
+            comboBox1.SelectedIndex = 0;
             timerSetParam.Enabled = true;
             toSaveConf.Clear();
             var lvp =fortConf.LoadNotValidParam();

@@ -249,7 +249,7 @@ namespace ZENDEZA
                 tsbConnect.Image = ImageList.Images[9];
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 tsbConnect.ToolTipText = resources.GetString("ToConnect", clt);
-                UpdateUSBDeviceList();
+                GetDeviceList();
             }
         }
         private void UpdateUSBDeviceList()
@@ -300,7 +300,7 @@ namespace ZENDEZA
         
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
-            UpdateUSBDeviceList();
+            GetDeviceList();
         }
 
         /// <summary>
@@ -481,7 +481,9 @@ namespace ZENDEZA
         {
             try
             {
-                tsbConnect_Click(null, null);
+                // Only the drop of the tracker in use ends the session; any other is just delisted.
+                if (connection == CurrentTCPConnection)
+                    tsbConnect_Click(null, null);
             }
             catch (Exception ex)
             {

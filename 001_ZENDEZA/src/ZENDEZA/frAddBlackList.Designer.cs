@@ -102,7 +102,7 @@ namespace ZENDEZA
             this.MinimizeBox = false;
             this.Name = "frAddBlackList";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Оператор";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -41,7 +41,8 @@ namespace ZENDEZA
             voiceMsgs.Clear();
             bytes.Clear();
 
-            prefixes.Clear();
+            // A new list: the last load made voiceMsgs this same list (voiceMsgs = prefixes).
+            prefixes = new List<TVoiceMsg>();
             prefix_files.Clear();
 
             XmlDocument xmldoc = new XmlDocument();

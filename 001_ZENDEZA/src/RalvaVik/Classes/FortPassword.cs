@@ -83,13 +83,33 @@ namespace RalvaVik.Classes
                 win.cbMonit.Enabled = true;
             }
             win.ShowDialog();
-            // OK starts the write chain: 0x120 now, 0x121 on its ack, then the read-back.
+            // The typed passwords are written and read back before the caller writes the
+            // settings; a password the device still refuses brings the dialog back.
             if (win.success)
             {
-                saveParam.Event += new EventSaveParam(Save_AUTH_E);
-                fort.SetFortParam(0x120, win.tbAUTH_E_Password.Text);
+                if (win.gbGlonass.Enabled && IsSaveE)
+                    WriteSync(0x120, win.tbAUTH_E_Password.Text);
+                if (win.cbMonit.Enabled && IsSaveM)
+                    WriteSync(0x121, win.tbAUTH_M_Password.Text);
+                return TestPassword(saveparams);
             }
             return win.success;
+        }
+
+        /// <summary>
+        /// Writes one password and waits for its ack, handled on the port thread (fort.skip) as in
+        /// GetFortParamSync, since this runs on the UI thread.
+        /// </summary>
+        private void WriteSync(int id, string password)
+        {
+            System.Threading.ManualResetEvent acked = new System.Threading.ManualResetEvent(false);
+            EventSaveParam handler = number => { if (number == id) acked.Set(); };
+            saveParam.Event += handler;
+            fort.skip = true;
+            fort.SetFortParam(id, password);
+            acked.WaitOne(3000);
+            fort.skip = false;
+            saveParam.Event -= handler;
         }
 
         /// <summary>
@@ -147,9 +167,7 @@ namespace RalvaVik.Classes
             waitLoad = true;           
 
             saveParam.Event -= new EventSaveParam(Save_AUTH_M);
-            // The ack is handled inside the port thread's Invoke, which must return before the
-            // read-back can be answered, so TestPassword runs as the next UI message.
-            System.Threading.SynchronizationContext.Current.Post(s => TestPassword(saveparams), null);
+            TestPassword(saveparams);
                
         }
     }

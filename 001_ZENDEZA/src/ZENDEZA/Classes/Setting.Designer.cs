@@ -161,7 +161,7 @@ namespace ZENDEZA.Classes
             this.MinimizeBox = false;
             this.Name = "Setting";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Настройки";
             this.gbUsb.ResumeLayout(false);
             this.gbUsb.PerformLayout();
