@@ -528,8 +528,9 @@ namespace ZENDEZA
                         id = Sig_id_to_string(packet[11]*256*256*256 + packet[10]*256*256 + packet[9]*256 + packet[8]);
                     else id = packet[11].ToString("x2") + packet[10].ToString("x2") + packet[9].ToString("x2") + packet[8].ToString("x2");
 
-                    // A second 4-byte argument is present only when the length exceeds 7.
-                    if (len > 7)
+                    // A second 4-byte argument is present only when the data after the ids (len - 5)
+                    // holds more than the first one, that is when len exceeds 9.
+                    if (len > 9)
                         id += " : " + packet[12].ToString("x2") + packet[13].ToString("x2") + packet[14].ToString("x2") +
                               packet[15].ToString("x2");
 
