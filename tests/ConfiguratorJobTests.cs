@@ -308,7 +308,7 @@ public class ConfiguratorJobTests
             Assert.True(r.Log("firmware received: 3000 bytes"));
             Assert.True(r.Log(" OK"));
             Assert.False(r.Log("out of sequence"));
-            Assert.False(Rig.Ui(() => r.Get<ZENDEZA.frmProgress>("frProgress").Visible));
+            r.Until(() => !r.Get<ZENDEZA.frmProgress>("frProgress").Visible, 3000, "progress closed");
         }
     }
 
