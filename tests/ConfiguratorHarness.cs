@@ -264,9 +264,14 @@ public sealed class Rig : IDisposable
         return Ui(() => Get<Control>(field).Text);
     }
 
-    /// <summary>Answers the next file dialog of Main's field dialog with path, as typed and confirmed by the user.</summary>
+    /// <summary>
+    /// Answers the next file dialog of Main's field dialog with path, as typed and confirmed by the
+    /// user. The dialog opens in path's folder, not in the one Mono kept from its last use (under
+    /// $HOME/.mono), which may be gone.
+    /// </summary>
     public void FileDialog(string dialog, string path)
     {
+        Ui(() => Get<FileDialog>(dialog).InitialDirectory = Path.GetDirectoryName(path));
         OnDialog = f =>
         {
             FileDialog d = Get<FileDialog>(dialog);

@@ -273,8 +273,8 @@ namespace ZENDEZA
         }
         private void tParamGrid_CellPropertyChanged(object sender, CellEventArgs e)
         {
-            // Column 2 holds the value; only edits there are kept and mark the parameter for writing. Column 0
-            // holds the id used for the lookup.
+            // Column 2 holds the value; only edits there are kept and mark the parameter for
+            // writing. Column 0 holds the id used for the lookup.
             if (e.Cell.Index == 2)
             {
                 int id = Convert.ToInt32(e.Cell.Row.Cells[0].Text);
