@@ -188,15 +188,20 @@ public sealed class Rig : IDisposable
         lock (DeviceLog) return DeviceLog.Count(l => l.Contains(part));
     }
 
-    /// <summary>Runs f on the UI thread and waits for it.</summary>
+    /// <summary>
+    /// Runs f on the UI thread and waits for it. The test thread's context does not flow into the
+    /// call, so what f sets on the UI thread (the UI culture Main's constructor sets) stays, as in
+    /// the program.
+    /// </summary>
     public static T Ui<T>(Func<T> f)
     {
         T result = default(T);
         Exception error = null;
-        ui.Invoke((MethodInvoker)(() =>
-        {
-            try { result = f(); } catch (Exception e) { error = e; }
-        }));
+        using (ExecutionContext.SuppressFlow())
+            ui.Invoke((MethodInvoker)(() =>
+            {
+                try { result = f(); } catch (Exception e) { error = e; }
+            }));
         if (error != null)
             throw new Exception("on the UI thread: " + error.Message, error);
         return result;

@@ -394,22 +394,36 @@ public class ConfiguratorJobTests
         }
     }
 
+    /// <summary>
+    /// Choosing English saves it and closes the window; built again as Program does, the window,
+    /// the port-mode cells and the messages are English, and a read then write keeps the input types.
+    /// </summary>
     [Fact]
-    public void Z16_LanguageSwitchesTextsAndIsKept()
+    public void Z16_LanguageSwitchRebuildsTheWindowInIt_PortTypesKept()
     {
         string settings = Scratch.New("settings");
         using (Rig r = new Rig(null, settings: settings))
         {
             r.Run("toolStripMenuItem2_Click");
-            r.Post("btnRequestState_Click");
-            r.Dialog(S("NotConnectedPortClosed", "en"));
+            Assert.True(Rig.Ui(() => r.Form.IsDisposed && r.Form.Restart));
         }
-        using (Rig r = new Rig(null, settings: settings))
+        using (Rig r = new Rig("--password 4321", new Dictionary<int, string> { { 35, "2" }, { 38, "5" } }, settings))
         {
-            Assert.Equal(S("Request", "en"), Rig.Ui(() => r.Get<Button>("btnRequestState").Text));
-            r.Run("toolStripMenuItem1_Click");
-            r.Post("btnRequestState_Click");
-            r.Dialog(S("NotConnectedPortClosed"));
+            Assert.Equal("Terminal configurator", Rig.Ui(() => r.Form.Text));
+            r.Connect();
+            r.Post("toolStripButton4_Click");
+            r.Until(() => r.Get<bool>("IsReadFromDevice"), 90000, "all settings read");
+            Assert.Equal(S("AnalogWithAliasing", "en"), Rig.Ui(() => r.Get<XPTable.Models.TableModel>("tableModel1").Rows[0].Cells[2].Text));
+            r.OnDialog = f =>
+            {
+                RalvaVik.Classes.frmPassword p = (RalvaVik.Classes.frmPassword)f;
+                p.tbAUTH_E_Password.Text = p.tbAUTH_M_Password.Text = "4321";
+                Rig.Member<Button>(p, "btOK").PerformClick();
+            };
+            r.Post("toolStripButton3_Click");
+            r.Dialog(S("ApplyParam", "en"), 60000);
+            Assert.True(r.Log("<- write 35 (0x23) IN_PORT1_TYPE 2"));
+            Assert.True(r.Log("<- write 38 (0x26) IN_PORT2_TYPE 5"));
         }
     }
 

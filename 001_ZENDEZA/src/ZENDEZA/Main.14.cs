@@ -98,6 +98,8 @@ namespace ZENDEZA
             conf = new Config();
             int tcpPort = conf.TCPport;
             clt = new CultureInfo(conf.Language);
+            // The window's texts (Main's resources) and RalvaVik.Strings follow the UI culture.
+            System.Threading.Thread.CurrentThread.CurrentUICulture = clt;
             fortConf = new FortConfig();
             fortConf.Load(0);
             fortConf.Mon = fortConf.GetMode().EndsWith("-Mon");
@@ -159,6 +161,11 @@ namespace ZENDEZA
             base.WndProc(ref m);
         }
 
+        /// <summary>
+        /// Set when the language was changed: Program builds the window again in it.
+        /// </summary>
+        public bool Restart;
+
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
             SetLanguage("ru");
@@ -170,13 +177,16 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Every text taken from RalvaVik.Strings is looked up with clt, so it follows from here on.
+        /// Saves the language and closes the window, which Program then builds again in it: the
+        /// texts, combo lists and port-mode cells are taken in the UI culture as the window is built.
         /// </summary>
         private void SetLanguage(string language)
         {
             clt = new CultureInfo(language);
             conf.Language = language;
             conf.Save();
+            Restart = true;
+            Close();
         }
 
         private bool IsOpen()

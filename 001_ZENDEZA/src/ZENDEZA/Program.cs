@@ -27,6 +27,9 @@ namespace ZENDEZA
                 HotKeys.Register(frm, frm.HotKeyId, Modifiers.ALT, Keys.Y);
 
                 Application.Run(frm);
+                // A window closed for a language change: the configurator starts again in it.
+                if (frm.Restart)
+                    Application.Restart();
             }
             return 0;
         }
