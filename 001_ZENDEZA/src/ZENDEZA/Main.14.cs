@@ -162,7 +162,7 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Set when the language was changed: Program builds the window again in it.
+        /// Set when the language was changed: Program then starts the configurator again in it.
         /// </summary>
         public bool Restart;
 
@@ -177,8 +177,8 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Saves the language and closes the window, which Program then builds again in it: the
-        /// texts, combo lists and port-mode cells are taken in the UI culture as the window is built.
+        /// Saves the language and closes the window; Program then starts the configurator again, and
+        /// the new window takes its texts, combo lists and port-mode cells in that language.
         /// </summary>
         private void SetLanguage(string language)
         {
