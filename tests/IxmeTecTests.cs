@@ -118,6 +118,31 @@ public class IxmeTecTests
         Assert.Equal(2, l.Length);
         Assert.Equal("Protocols;CheckTime;CheckCount;CheckAvg;ProcessTime;ProcessCount;ProcessTimeAvg;Packets;PacketsTimeAvg", l[0]);
         Assert.Matches(@"^Fort;\d+;2;\d+\.\d;0;1;0\.0;4;0\.0$", l[1]);
+
+        // Threads that see the same new protocols at once share one entry each.
+        var shared = new Watcher(true);
+        var errors = new List<Exception>();
+        var start = new ManualResetEvent(false);
+        Thread[] threads = Enumerable.Range(0, 4).Select(t => new Thread(() =>
+        {
+            try
+            {
+                start.WaitOne();
+                for (int i = 0; i < 20000; i++)
+                    shared.PacketReceived("P" + i, 1);
+            }
+            catch (Exception e)
+            {
+                lock (errors) errors.Add(e);
+            }
+        })).ToArray();
+        foreach (Thread t in threads) t.Start();
+        start.Set();
+        foreach (Thread t in threads) t.Join();
+        Assert.Empty(errors);
+        l = Csv(shared, shared);
+        Assert.Equal(20001, l.Length);
+        Assert.All(l.Skip(1), line => Assert.EndsWith(";0;0;0.0;0;0;0.0;4;0.0", line));
     }
 
     [Fact]
@@ -240,7 +265,7 @@ public class IxmeTecTests
         var m = new MTInfo();
         m.addSensorUInt64("k", 5);
         m.addSensor("k", 1.5);
-        Assert.Equal(0UL, m.getSensorUInt64Value("k"));
+        Assert.Equal(2UL, m.getSensorUInt64Value("k"));
         m.addSensorUInt64("k", 5);
         Assert.Equal(5.0, m.getSensorValue("k"));
     }

@@ -88,14 +88,14 @@ namespace IxmeTec
                 if ((key.Length > 1) && (key[key.Length - 1] == '1') && !char.IsNumber(key[key.Length - 2]) && SensorsUInt64.ContainsKey(key.Substring(0, key.Length - 1)))
                     return (ulong)SensorsUInt64[key.Substring(0, key.Length - 1)];
 
-                // An unboxing cast from a boxed double to ulong throws, so a key found only in
-                // Sensors falls into the catch and gives 0.
+                // A key found only in Sensors is converted from its double, as getSensorValue
+                // converts the ulong table.
                 if (Sensors.ContainsKey(key))
-                    return (ulong)Sensors[key];
+                    return Convert.ToUInt64(Sensors[key]);
                 if ((key.Length > 0) && !char.IsNumber(key[key.Length - 1]) && Sensors.ContainsKey(key + "1"))
-                    return (ulong)Sensors[key + "1"];
+                    return Convert.ToUInt64(Sensors[key + "1"]);
                 if ((key.Length > 1) && (key[key.Length - 1] == '1') && !char.IsNumber(key[key.Length - 2]) && Sensors.ContainsKey(key.Substring(0, key.Length - 1)))
-                    return (ulong)Sensors[key.Substring(0, key.Length - 1)];
+                    return Convert.ToUInt64(Sensors[key.Substring(0, key.Length - 1)]);
             }
             catch
             {

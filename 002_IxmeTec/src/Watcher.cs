@@ -71,18 +71,18 @@ namespace IxmeTec
             }
         }
         /// <summary>
-        /// The lookup runs outside the lock, so two threads asking for a new protocol at once can
-        /// both reach Add, which throws on a duplicate key.
+        /// The lookup and the Add share one lock, so two threads asking for a new protocol at once
+        /// get the same entry.
         /// </summary>
         WatcherProtocol GetWatcherProtocol(string proto)
         {
-            if (Protocols.ContainsKey(proto)) return Protocols[proto];
-            WatcherProtocol wp = new WatcherProtocol();
             lock (Protocols)
             {
+                if (Protocols.ContainsKey(proto)) return Protocols[proto];
+                WatcherProtocol wp = new WatcherProtocol();
                 Protocols.Add(proto, wp);
+                return wp;
             }
-            return wp;
         }
         public void VoidSpendTime(string proto, Stopwatch sw)
         {
