@@ -79,6 +79,12 @@ public class ConfiguratorJobTests
         using (Rig r = new Rig("", values))
         {
             r.Connect();
+            // Settings go by version, not by its text: "9.0" is read, "11.0" is newer than the device.
+            Rig.Ui(() =>
+            {
+                r.Param(5).stringVersion = "9.0";
+                r.Param(636).stringVersion = "11.0";
+            });
             r.Post("toolStripButton4_Click");
             r.Until(() => r.Get<bool>("IsReadFromDevice"), 90000, "all settings read");
             Rig.Ui(() =>
@@ -94,7 +100,8 @@ public class ConfiguratorJobTests
             });
             List<RalvaVik.Classes.ConfVar> read = r.Get<List<RalvaVik.Classes.ConfVar>>("loadparam");
             Assert.True(read.Count > 200);
-            Assert.All(read, p => Assert.True(r.Log("<- read " + p.id + " "), p.name));
+            Assert.All(read.Where(p => p.id != 636), p => Assert.True(r.Log("<- read " + p.id + " "), p.name));
+            Assert.False(r.Log("<- read 636 "));
             Assert.Equal(new[] { "frmProgress | " + S("LoadParamsFromTerminal") }, r.Windows);
         }
     }
@@ -112,7 +119,13 @@ public class ConfiguratorJobTests
             {
                 r.Get<TextBox>("tbTerminalName").Text = "NEW-NAME";
                 r.Get<NumericUpDown>("nudMainPort").Value = 6001;
+                r.Get<CheckBox>("cbTCP").Checked = true;
             });
+            // A cancelled password dialog writes nothing.
+            r.Post("toolStripButton3_Click");
+            r.Until(() => r.Windows.Any(s => s.StartsWith("frmPassword")) && !Application.OpenForms.OfType<RalvaVik.Classes.frmPassword>().Any(f => f.Visible), 10000, "password dialog cancelled");
+            Assert.False(Rig.Ui(() => r.Get<ZENDEZA.frmProgress>("frProgress").Visible));
+            Assert.False(r.Log("<- write"));
             r.OnDialog = f =>
             {
                 RalvaVik.Classes.frmPassword p = (RalvaVik.Classes.frmPassword)f;
@@ -125,6 +138,7 @@ public class ConfiguratorJobTests
             Assert.Contains(r.Windows, s => s.StartsWith("frmPassword"));
             Assert.True(r.Log("<- write 1 (0x1) TERMINAL_NAME \"NEW-NAME\""));
             Assert.True(r.Log("<- write 9 (0x9) PORT_MAIN_SERVER 6001"));
+            Assert.True(r.Log("<- write 19 (0x13) USE_TCP_FLAG 1"));
             Assert.Equal("NEW-NAME", Rig.Ui(() => r.Fort.GetFortParamSync(1)));
         }
     }
@@ -246,6 +260,11 @@ public class ConfiguratorJobTests
         {
             Rig.Ui(() =>
             {
+                // Text that is no port does nothing.
+                r.Get<ToolStripTextBox>("TCPPort").Text = "abc";
+                r.Get<ToolStripButton>("tsbStartTCP").Checked = true;
+                r.Call("tsbStartTCP_Click");
+                Assert.Null(r.Get<XF.IListener>("listener"));
                 r.Get<ToolStripTextBox>("TCPPort").Text = r.Port.ToString();
                 r.Get<ToolStripButton>("tsbStartTCP").Checked = true;
                 r.Call("tsbStartTCP_Click");
@@ -303,8 +322,12 @@ public class ConfiguratorJobTests
                 r.Get<OpenFileDialog>("FWareOpenFileDialog").FileName = file;
                 r.Get<TextBox>("tbFile").Text = file;
             });
-            r.Post("btnWriteFWarre_Click");
-            r.Dialog(S("CompleteWriteSoft"));
+            // The file may be open in another program that lets others read it.
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                r.Post("btnWriteFWarre_Click");
+                r.Dialog(S("CompleteWriteSoft"));
+            }
             Assert.True(r.Log("firmware received: 3000 bytes"));
             Assert.True(r.Log(" OK"));
             Assert.False(r.Log("out of sequence"));
@@ -348,8 +371,19 @@ public class ConfiguratorJobTests
         {
             r.Connect();
             r.FileDialog("openVMFileDialog", list);
-            r.Run("btOpenVoiceMags_Click");
+            // Coordinates are written with a dot whatever the system's decimal separator.
+            CultureInfo culture = Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture);
+            Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU"));
+            try
+            {
+                r.Run("btOpenVoiceMags_Click");
+            }
+            finally
+            {
+                Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
+            }
             Assert.Equal(S("Successful"), r.Text("labelOpenVMres"));
+            Assert.Equal(55.7 * Math.PI / 180, r.Get<ZENDEZA.voiceMessages>("VM").voiceMsgs[0].lat, 4);
             r.Post("button5_Click_2");
             r.Dialog(S("CompleteVoiceMessage"));
             // 2 records of 20 bytes, then 2400 bytes of audio rounded up to 320-byte blocks.

@@ -103,6 +103,7 @@ public class ConfiguratorRuleTests
     [InlineData("crc", true)]
     [InlineData("length", false)]
     [InlineData("length", true)]
+    [InlineData("undecodable", false)]
     public void Frame_WithBadCrcOrLength_IsCountedAndDropped_TheNextOneIsDecoded(string fault, bool tcp)
     {
         using (Rig r = new Rig(null))
@@ -110,11 +111,14 @@ public class ConfiguratorRuleTests
             byte[] bad = Rig.Frame(1, Concat(Rig.Head(1), Encoding.ASCII.GetBytes("BAD")));
             if (fault == "crc")
                 bad[bad.Length - 1] ^= 1;
-            else
+            else if (fault == "length")
                 bad[2] = 0x05;
-            Deliver(r, Concat(bad.Take(fault == "crc" ? bad.Length : 4).ToArray(), Rig.Frame(1, Concat(Rig.Head(1), Encoding.ASCII.GetBytes("GOOD")))), tcp);
+            else
+                bad = Rig.Debug(16, 1); // a message frame too short for its id
+            Deliver(r, Concat(bad.Take(fault == "length" ? 4 : bad.Length).ToArray(), Rig.Frame(1, Concat(Rig.Head(1), Encoding.ASCII.GetBytes("GOOD")))), tcp, bad.Length);
             Assert.Equal("GOOD", r.Text("tbTerminalName"));
-            Assert.Equal(1, r.Get<int>(fault == "crc" ? "CRCErrorCount" : "BadLengthErrorCount"));
+            if (fault != "undecodable")
+                Assert.Equal(1, r.Get<int>(fault == "crc" ? "CRCErrorCount" : "BadLengthErrorCount"));
         }
     }
 
@@ -224,6 +228,32 @@ public class ConfiguratorRuleTests
                 });
                 Assert.False(r.Get<bool>("IsReadFromDevice"));
             }
+        }
+    }
+
+    /// <summary>
+    /// The reply to the last setting of a read is lost: the request is repeated as for any other.
+    /// </summary>
+    [Fact]
+    public void Read_RepeatsTheLastSettingToo()
+    {
+        using (Rig r = new Rig())
+        {
+            r.Connect();
+            Rig.Ui(() =>
+            {
+                r.Get<ZENDEZA.Classes.Setting>("frSetting").nudPeriod.Value = 100;
+                List<RalvaVik.Classes.ConfVar> settings = r.Get<RalvaVik.Classes.FortConfig>("fortConf").paramList;
+                settings.RemoveRange(2, settings.Count - 2);
+            });
+            List<byte[]> sent = r.Tap();
+            r.Post("button6_Click");
+            r.Until(() => sent.Count == 1, 3000, "first setting asked");
+            r.Feed(Rig.Frame(1, Concat(Rig.Head(1), Encoding.ASCII.GetBytes("ONE"), new byte[9])));
+            r.Until(() => sent.Count == 3, 3000, "last setting asked again");
+            Assert.Equal(Payload(sent[1]), Payload(sent[2]));
+            r.Feed(Rig.Frame(1, Concat(Rig.Head(2), Encoding.ASCII.GetBytes("TWO"), new byte[9])));
+            r.Until(() => r.Get<bool>("IsReadFromDevice"), 3000, "read finished");
         }
     }
 
@@ -391,6 +421,8 @@ public class ConfiguratorRuleTests
             r.FileDialog("openVMFileDialog", list);
             r.Run("btOpenVoiceMags_Click");
             Assert.Equal("Файл a.wav имеет неверный формат (д.б. 8кГц)", r.Text("labelOpenVMres"));
+            File.Delete(Path.Combine(Path.GetDirectoryName(list), "a.wav"));
+            Assert.StartsWith("Файл a.wav не открыт - ", Rig.Ui(() => r.Get<ZENDEZA.voiceMessages>("VM").loadXML(list)));
         }
     }
 

@@ -850,6 +850,9 @@ namespace ZENDEZA
             catch (Exception exc)
             {
                 AddToLog("onRxError - " + exc.ToString());
+                // A frame that could not be decoded is dropped; the next one starts at its 0x7E.
+                packet.Clear();
+                rcv_state = 0;
             }
         }
 
@@ -863,13 +866,13 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Message ids are 1-based indexes into msgid_list. Any id past the end of the list is
-        /// shown as its number.
+        /// Message ids are 1-based indexes into msgid_list. Any id outside the list is shown as its
+        /// number.
         /// </summary>
         private string Msg_id_to_string(int id)
         {
             string val1 = id.ToString();
-            if (msgid_list.Count >= id) val1 = msgid_list[id - 1];
+            if (id > 0 && msgid_list.Count >= id) val1 = msgid_list[id - 1];
             return val1;
         }
 
@@ -981,7 +984,7 @@ namespace ZENDEZA
         private string Sig_id_to_string(int id)
         {
             string val1 = id.ToString();
-            if (sigid_list.Count >= id) val1 = sigid_list[id - 1];
+            if (id > 0 && sigid_list.Count >= id) val1 = sigid_list[id - 1];
             return val1;
         }
 

@@ -863,7 +863,7 @@ namespace ZENDEZA
             /// таймер, по которому таблица чтения обновляет состояние скачиваемых parameterов
             
                  if (!fort.ReadStatus) return;
-                 if (fortConf.paramList.Count <= paramIndex)
+                 if (loadparam.Count < paramIndex)
                  {
                       return;
                  }
@@ -962,10 +962,10 @@ namespace ZENDEZA
                   if (!fort.SerialPort.IsOpen) MessageBox.Show(resources.GetString("CloseComPort",clt), resources.GetString("Warning", clt), MessageBoxButtons.OK);
                   fort.SetFortParam(index, text);
              }
-             catch (Exception)
+             catch (Exception ex)
              {
                   MessageBox.Show(resources.GetString("ErrorLoadParam", clt), resources.GetString("Warning", clt), MessageBoxButtons.OK);
-                  AddToLog(resources.GetString("SaveParamToFort + ErrorLoadParam", clt));
+                  AddToLog("SaveParamToFort " + resources.GetString("ErrorLoadParam", clt) + " " + ex.Message);
              }
         }
 
@@ -983,10 +983,10 @@ namespace ZENDEZA
                   if (!fort.SerialPort.IsOpen) MessageBox.Show(resources.GetString("CloseComPort", clt), resources.GetString("Warning", clt), MessageBoxButtons.OK);
                   fort.GetFortParam(index);
              }
-             catch (Exception)
+             catch (Exception ex)
              {
                   MessageBox.Show(resources.GetString("ErrorLoadParam", clt), resources.GetString("Warning", clt), MessageBoxButtons.OK);
-                  resources.GetString("LoadParamFromFort ErrorLoadParam", clt);
+                  AddToLog("LoadParamFromFort " + resources.GetString("ErrorLoadParam", clt) + " " + ex.Message);
              }
         }
 

@@ -33,7 +33,7 @@ namespace ZENDEZA
             if (tbTestPhone.Text.Length > 15)
             {
                 // Numbers longer than 15 characters are rejected before the pattern check runs.
-                MessageBox.Show(this, resEC.GetString("ErrorLoadParam", clt),
+                MessageBox.Show(this, resEC.GetString("PhoneNumberErrorCountChar", clt),
                                 resEC.GetString("Warning", clt), MessageBoxButtons.OK);
                 return;
             }
@@ -90,9 +90,9 @@ namespace ZENDEZA
             // The grid shows the group being read, as SetNextRow and SetRow colour a row per
             // parameter.
             comboBox1.SelectedIndex = param < comboBox1.Items.Count ? param : -1;
-            // Sorting by stringVersion groups parameters by firmware version, so SetNextRow can
-            // stop at the first entry newer than the connected device.
-            loadparam = loadparam.OrderBy(t => t.stringVersion).ToList();
+            // Sorting by Version groups parameters by firmware version, so SetNextRow can stop at
+            // the first entry newer than the connected device.
+            loadparam = loadparam.OrderBy(t => t.Version).ToList();
             if (!fortConf.IsEg){
                 loadparam = fortConf.removeERAparams(loadparam);
             }
@@ -137,8 +137,7 @@ namespace ZENDEZA
             NextRow = false;
             countReapeatRead = 0;
             // Reading stops at the first entry whose Version exceeds the device version; because
-            // the list is sorted by stringVersion, every later entry is skipped and loading ends
-            // there.
+            // the list is sorted by Version, every later entry is skipped and loading ends there.
             if (paramIndex < loadparam.Count && loadparam[paramIndex].Version <= fortConf.Version)
             {
                 var param = loadparam[paramIndex];

@@ -67,10 +67,10 @@ namespace ZENDEZA
             cf = fortConf.Find(19);
             cf.Value = (Convert.ToUInt16(cbTCP.Checked)).ToString();
 
-            // Sets the update flag on every id from 8 to 18 inclusive, which covers the values
+            // Sets the update flag on every id from 8 to 19 inclusive, which covers the values
             // written above without their own flag, including 16 and 18 from ExtPeriodSave. Any id
             // outside this range that is assigned without a flag keeps its previous flag.
-            for (int i = 8; i < 19; i++)
+            for (int i = 8; i < 20; i++)
             {
                 cf = fortConf.Find(i);
                 cf.update = true;                

@@ -611,12 +611,13 @@ namespace ZENDEZA
             SaveParamFlash();
 
             // Units at version 1.59 or later go through a password check that is given SaveParam
-            // as its callback. SaveParam is then also called directly below.
+            // as its callback; nothing is written when the check fails or is cancelled.
             if (fortConf.Version >= 1.59)
             {
                 pass = new FortPassword(loadParam, saveParam, fort, res);
                 DTestPassword t = new DTestPassword(SaveParam);
-                pass.TestPassword(t);
+                if (!pass.TestPassword(t))
+                    return;
             }
 
             SaveParam();

@@ -464,6 +464,9 @@ namespace ZENDEZA
                     {
 
                         AddToLog(" TCP Error: " + ex.Message.ToString());
+                        // As on USB, a frame that could not be decoded is dropped.
+                        packet.Clear();
+                        rcv_state = 0;
                     }
                     finally
                     {
@@ -537,8 +540,9 @@ namespace ZENDEZA
 
         private void tsbStartTCP_Click(object sender, EventArgs e)
         {
-            // int.Parse throws on non-numeric text. Port 0 does nothing.
-            int port = int.Parse(TCPPort.Text);
+            // Non-numeric text leaves port at 0, and port 0 does nothing.
+            int port;
+            int.TryParse(TCPPort.Text, out port);
             if (port == 0) return;
 
             if (tsbStartTCP.Checked)
@@ -831,7 +835,7 @@ namespace ZENDEZA
                 // The CRC is computed over the file on disk, not over FWare_file. Both come from
                 // the same path, so they agree only if the file does not change between the two
                 // reads.
-                using (FileStream fs = File.Open(FileName, FileMode.Open))
+                using (FileStream fs = File.OpenRead(FileName))
                     crc.ComputeHash(fs);
                 UInt32 hash = crc.CrcValue;
                 List<byte> buf = new List<byte>();

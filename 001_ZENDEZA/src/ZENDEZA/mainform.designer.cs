@@ -1173,7 +1173,7 @@ namespace ZENDEZA
             0});
             resources.ApplyResources(this.nudROLL_CRITICAL_ANGLE_TIME, "nudROLL_CRITICAL_ANGLE_TIME");
             this.nudROLL_CRITICAL_ANGLE_TIME.Maximum = new decimal(new int[] {
-            max_row_count,
+            10000,
             0,
             0,
             0});
@@ -1212,7 +1212,7 @@ namespace ZENDEZA
             0});
             this.nudASI15_TRESHOLD.Name = "nudASI15_TRESHOLD";
             this.nudASI15_TRESHOLD.Value = new decimal(new int[] {
-            DEBUG_STATE_SIZE,
+            18,
             0,
             0,
             65536});

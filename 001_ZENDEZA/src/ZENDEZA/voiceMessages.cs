@@ -64,12 +64,12 @@ namespace ZENDEZA
                     {
                         if (attrib.Name == "lat")
                         {
-                            item.lat = float.Parse(attrib.Value);
+                            item.lat = float.Parse(attrib.Value, System.Globalization.CultureInfo.InvariantCulture);
                             item.lat = item.lat * (float)(Math.PI / 180);
                         }
                         if (attrib.Name == "lon")
                         {
-                            item.lon = float.Parse(attrib.Value);
+                            item.lon = float.Parse(attrib.Value, System.Globalization.CultureInfo.InvariantCulture);
                             item.lon = item.lon * (float)(Math.PI / 180);
                         }
                         if (attrib.Name == "radius") item.radius = Convert.ToByte(attrib.Value);
@@ -157,33 +157,44 @@ namespace ZENDEZA
                 mess.addr = addr;
                 FileInfo path = new FileInfo(filename);
                 string dir = path.Directory.FullName;
-                WaveFileReader ReadWav = new WaveFileReader(dir + "\\" + mess.voice_file);
-                if (ReadWav.WaveFormat.SampleRate != 8000) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. 8кГц)";
-                if (ReadWav.WaveFormat.BitsPerSample != 16) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. 16 бит)";
-                if (ReadWav.WaveFormat.Channels != 1) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. mono)";
-
-                // Rounds up to whole 320-byte blocks (160 samples, 20 ms at 8 kHz). 1000 bytes
-                // gives 1280; an exact 640 still gets one more block and gives 960.
-                int len = (int)((ulong)ReadWav.Length/320+1)*320;
-                mess.len = (uint)len;
-
-                // Reads one 16-bit sample per step, so addr advances by len and always stays a
-                // multiple of 2.
-                for (int i = 0; i < len/2; i++)
+                WaveFileReader ReadWav;
+                try
                 {
-                    var smp = new byte[2];
-                    int res = ReadWav.Read(smp,0,2);
-                    if(res == -1)
+                    ReadWav = new WaveFileReader(dir + "\\" + mess.voice_file);
+                }
+                catch (Exception ex)
+                {
+                    return "Файл " + mess.voice_file + " не открыт - " + ex.Message;
+                }
+                using (ReadWav)
+                {
+                    if (ReadWav.WaveFormat.SampleRate != 8000) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. 8кГц)";
+                    if (ReadWav.WaveFormat.BitsPerSample != 16) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. 16 бит)";
+                    if (ReadWav.WaveFormat.Channels != 1) return "Файл " + mess.voice_file + " имеет неверный формат (д.б. mono)";
+
+                    // Rounds up to whole 320-byte blocks (160 samples, 20 ms at 8 kHz). 1000 bytes
+                    // gives 1280; an exact 640 still gets one more block and gives 960.
+                    int len = (int)((ulong)ReadWav.Length/320+1)*320;
+                    mess.len = (uint)len;
+
+                    // Reads one 16-bit sample per step, so addr advances by len and always stays a
+                    // multiple of 2.
+                    for (int i = 0; i < len/2; i++)
                     {
-                        bytes.Add(0);
-                        bytes.Add(0);
+                        var smp = new byte[2];
+                        int res = ReadWav.Read(smp,0,2);
+                        if(res == -1)
+                        {
+                            bytes.Add(0);
+                            bytes.Add(0);
+                        }
+                        else
+                        {
+                            bytes.Add(smp[0]);
+                            bytes.Add(smp[1]);
+                        }
+                        addr +=2;
                     }
-                    else
-                    {
-                        bytes.Add(smp[0]);
-                        bytes.Add(smp[1]);
-                    }
-                    addr +=2;
                 }
             }
             // The end marker has NaN coordinates and len 0xFFFFFFFF; its addr is the end of the

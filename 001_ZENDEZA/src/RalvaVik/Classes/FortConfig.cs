@@ -78,7 +78,7 @@ namespace RalvaVik.Classes
         {
             try
             {
-                StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
+                using StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
                 int i = 0;
                 while (!sr.EndOfStream)
                 {
@@ -115,7 +115,7 @@ namespace RalvaVik.Classes
             List<ConfVar> listConfVar = new List<ConfVar>();
             try
             {
-                StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
+                using StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
                 int i = 0;
                 while (!sr.EndOfStream)
                 {

@@ -134,8 +134,7 @@ namespace RalvaVik.Classes
             waitLoad = false;
             AUTH_M = confvar.Value;
             loadParam.Event -= new EventLoadParam(Load_AUTH_M);
-            // Unlike TestPassword, this compares case-sensitively.
-            if ((confvar.Value == "FAIL") || (AUTH_E == "FAIL"))
+            if ((confvar.Value.ToUpper() == "FAIL") || (AUTH_E.ToUpper() == "FAIL"))
             {
                 ShowWindow();
             }
@@ -158,7 +157,8 @@ namespace RalvaVik.Classes
 
         /// <summary>
         /// After both passwords are written they are read back through TestPassword, so the dialog
-        /// reappears if the device still answers FAIL.
+        /// reappears if the device still answers FAIL; once they are accepted the settings are
+        /// written through saveparams.
         /// </summary>
         private void Save_AUTH_M(int id)
         {
@@ -167,7 +167,8 @@ namespace RalvaVik.Classes
             waitLoad = true;           
 
             saveParam.Event -= new EventSaveParam(Save_AUTH_M);
-            TestPassword(saveparams);
+            if (TestPassword(saveparams))
+                saveparams();
                
         }
     }
