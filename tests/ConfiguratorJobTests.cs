@@ -372,16 +372,19 @@ public class ConfiguratorJobTests
             r.Connect();
             r.FileDialog("openVMFileDialog", list);
             // Coordinates are written with a dot whatever the system's decimal separator.
-            CultureInfo culture = Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture);
-            Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU"));
-            try
+            Rig.Ui(() =>
             {
-                r.Run("btOpenVoiceMags_Click");
-            }
-            finally
-            {
-                Rig.Ui(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
-            }
+                CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
+                try
+                {
+                    r.Call("btOpenVoiceMags_Click");
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
             Assert.Equal(S("Successful"), r.Text("labelOpenVMres"));
             Assert.Equal(55.7 * Math.PI / 180, r.Get<ZENDEZA.voiceMessages>("VM").voiceMsgs[0].lat, 4);
             r.Post("button5_Click_2");

@@ -78,27 +78,29 @@ namespace RalvaVik.Classes
         {
             try
             {
-                using StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
-                int i = 0;
-                while (!sr.EndOfStream)
+                using (StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
                 {
-                    string inText = sr.ReadLine();
-                    string[] elementsOfString = inText.Split(':');
-                    string descr = "";
-                    if (elementsOfString.Length > 6)
+                    int i = 0;
+                    while (!sr.EndOfStream)
                     {
-                        descr = elementsOfString[5];
+                        string inText = sr.ReadLine();
+                        string[] elementsOfString = inText.Split(':');
+                        string descr = "";
+                        if (elementsOfString.Length > 6)
+                        {
+                            descr = elementsOfString[5];
+                        }
+                        ConfVar cvg = new ConfVar(Convert.ToInt32(elementsOfString[0]), elementsOfString[1], elementsOfString[2],
+                            Convert.ToInt32(elementsOfString[3]), Convert.ToInt32(elementsOfString[4]), descr, elementsOfString[6]);
+                        // Settings newer than the configurator version are skipped.
+                        if (Version >= cvg.Version)
+                        {
+                            paramList.Add(cvg);
+                        }
+                        i++;
                     }
-                    ConfVar cvg = new ConfVar(Convert.ToInt32(elementsOfString[0]), elementsOfString[1], elementsOfString[2],
-                        Convert.ToInt32(elementsOfString[3]), Convert.ToInt32(elementsOfString[4]), descr, elementsOfString[6]);
-                    // Settings newer than the configurator version are skipped.
-                    if (Version >= cvg.Version)
-                    {
-                        paramList.Add(cvg);
-                    }
-                    i++;
+                    sr.Close();
                 }
-                sr.Close();
             }
             catch (Exception exp)
             {
@@ -115,42 +117,44 @@ namespace RalvaVik.Classes
             List<ConfVar> listConfVar = new List<ConfVar>();
             try
             {
-                using StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
-                int i = 0;
-                while (!sr.EndOfStream)
+                using (StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
                 {
-                    string inText = sr.ReadLine();
-                    string[] elementsOfString = inText.Split(':');
-                    string descr = "";
-                    if (elementsOfString.Length > 6)
+                    int i = 0;
+                    while (!sr.EndOfStream)
                     {
-                        descr = elementsOfString[5];
+                        string inText = sr.ReadLine();
+                        string[] elementsOfString = inText.Split(':');
+                        string descr = "";
+                        if (elementsOfString.Length > 6)
+                        {
+                            descr = elementsOfString[5];
+                        }
+                        ConfVar cvg = new ConfVar(Convert.ToInt32(elementsOfString[0]), elementsOfString[1], elementsOfString[2],
+                             Convert.ToInt32(elementsOfString[3]), Convert.ToInt32(elementsOfString[4]), descr, elementsOfString[6]);
+                        switch (cvg.name)
+                        {
+                            case "HW_VERSION":
+                                cvg.isReadOnly = true;
+                                break;
+                            case "SW_VERSION":
+                                cvg.isReadOnly = true;
+                                break;
+                            case "SERIAL_NUMBER":
+                                cvg.isReadOnly = true;
+                                break;
+                            default:
+                                cvg.isReadOnly = false;
+                                break;
+                        }
+                        // The exact complement of the filter in Load, so the two lists together cover
+                        // the file.
+                        if (Version < cvg.Version)
+                            listConfVar.Add(cvg);
+                        i++;
                     }
-                    ConfVar cvg = new ConfVar(Convert.ToInt32(elementsOfString[0]), elementsOfString[1], elementsOfString[2],
-                         Convert.ToInt32(elementsOfString[3]), Convert.ToInt32(elementsOfString[4]), descr, elementsOfString[6]);
-                    switch (cvg.name)
-                    {
-                        case "HW_VERSION":
-                            cvg.isReadOnly = true;
-                            break;
-                        case "SW_VERSION":
-                            cvg.isReadOnly = true;
-                            break;
-                        case "SERIAL_NUMBER":
-                            cvg.isReadOnly = true;
-                            break;
-                        default:
-                            cvg.isReadOnly = false;
-                            break;
-                    }
-                    // The exact complement of the filter in Load, so the two lists together cover
-                    // the file.
-                    if (Version < cvg.Version)
-                        listConfVar.Add(cvg);
-                    i++;
+                    sr.Close();
+                    return listConfVar;
                 }
-                sr.Close();
-                return listConfVar;
             }
             catch (Exception exp)
             {
