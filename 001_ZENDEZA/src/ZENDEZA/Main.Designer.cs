@@ -2,1332 +2,1060 @@ namespace ZENDEZA
 {
     public partial class Main : global::System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        /// <summary>
+        /// Container of the form's components (timers, image lists, tool tip).
+        /// </summary>
+        private global::System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Designer entry point: runs the parts in order. The texts and most layout values come
+        /// from Main.resx.
+        /// </summary>
+        private void InitializeComponent()
         {
-            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Main));
-            this.label239 = new global::System.Windows.Forms.Label();
-            this.tbLLStemp3 = new global::System.Windows.Forms.TextBox();
-            this.label240 = new global::System.Windows.Forms.Label();
-            this.tbLLS5 = new global::System.Windows.Forms.TextBox();
-            this.tbLLStemp2 = new global::System.Windows.Forms.TextBox();
-            this.label241 = new global::System.Windows.Forms.Label();
-            this.label242 = new global::System.Windows.Forms.Label();
-            this.tbLLS4 = new global::System.Windows.Forms.TextBox();
-            this.label243 = new global::System.Windows.Forms.Label();
-            this.label244 = new global::System.Windows.Forms.Label();
-            this.label245 = new global::System.Windows.Forms.Label();
-            this.tbLLS3 = new global::System.Windows.Forms.TextBox();
-            this.tbLLS2 = new global::System.Windows.Forms.TextBox();
-            this.groupBox79 = new global::System.Windows.Forms.GroupBox();
-            this.tableLayoutPanel2 = new global::System.Windows.Forms.TableLayoutPanel();
-            this.label462 = new global::System.Windows.Forms.Label();
-            this.label461 = new global::System.Windows.Forms.Label();
-            this.label460 = new global::System.Windows.Forms.Label();
-            this.label459 = new global::System.Windows.Forms.Label();
-            this.label458 = new global::System.Windows.Forms.Label();
-            this.label457 = new global::System.Windows.Forms.Label();
-            this.label456 = new global::System.Windows.Forms.Label();
-            this.label455 = new global::System.Windows.Forms.Label();
-            this.label454 = new global::System.Windows.Forms.Label();
-            this.label453 = new global::System.Windows.Forms.Label();
-            this.label452 = new global::System.Windows.Forms.Label();
-            this.label451 = new global::System.Windows.Forms.Label();
-            this.label450 = new global::System.Windows.Forms.Label();
-            this.label449 = new global::System.Windows.Forms.Label();
-            this.label448 = new global::System.Windows.Forms.Label();
-            this.label447 = new global::System.Windows.Forms.Label();
-            this.label446 = new global::System.Windows.Forms.Label();
-            this.label445 = new global::System.Windows.Forms.Label();
-            this.label444 = new global::System.Windows.Forms.Label();
-            this.label443 = new global::System.Windows.Forms.Label();
-            this.label442 = new global::System.Windows.Forms.Label();
-            this.label441 = new global::System.Windows.Forms.Label();
-            this.pbddi23 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi2 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi1 = new global::System.Windows.Forms.PictureBox();
-            this.label440 = new global::System.Windows.Forms.Label();
-            this.pbddi3 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi4 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi5 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi6 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi7 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi8 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi9 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi10 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi11 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi12 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi17 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi18 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi19 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi20 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi21 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi22 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi24 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi25 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi26 = new global::System.Windows.Forms.PictureBox();
-            this.pbddi27 = new global::System.Windows.Forms.PictureBox();
-            this.groupBox68 = new global::System.Windows.Forms.GroupBox();
-            this.tableLayoutPanel3 = new global::System.Windows.Forms.TableLayoutPanel();
-            this.tbCAN10 = new global::System.Windows.Forms.TextBox();
-            this.label434 = new global::System.Windows.Forms.Label();
-            this.tbCAN9 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN1 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN8 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN3 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN7 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN4 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN6 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN5 = new global::System.Windows.Forms.TextBox();
-            this.tbCAN2 = new global::System.Windows.Forms.TextBox();
-            this.label436 = new global::System.Windows.Forms.Label();
-            this.label438 = new global::System.Windows.Forms.Label();
-            this.label435 = new global::System.Windows.Forms.Label();
-            this.label433 = new global::System.Windows.Forms.Label();
-            this.label432 = new global::System.Windows.Forms.Label();
-            this.label439 = new global::System.Windows.Forms.Label();
-            this.label431 = new global::System.Windows.Forms.Label();
-            this.label430 = new global::System.Windows.Forms.Label();
-            this.label437 = new global::System.Windows.Forms.Label();
-            this.label266 = new global::System.Windows.Forms.Label();
-            this.StatusPollPeriod = new global::System.Windows.Forms.NumericUpDown();
-            this.cbUsePoll = new global::System.Windows.Forms.CheckBox();
-            this.btnRequestState = new global::System.Windows.Forms.Button();
-            this.groupBox76 = new global::System.Windows.Forms.GroupBox();
-            this.label265 = new global::System.Windows.Forms.Label();
-            this.MUTE_pictureBox = new global::System.Windows.Forms.PictureBox();
-            this.groupBox77 = new global::System.Windows.Forms.GroupBox();
-            this.label276 = new global::System.Windows.Forms.Label();
-            this.label277 = new global::System.Windows.Forms.Label();
-            this.label278 = new global::System.Windows.Forms.Label();
-            this.pictureBox17 = new global::System.Windows.Forms.PictureBox();
-            this.pictureBox18 = new global::System.Windows.Forms.PictureBox();
-            this.pictureBox19 = new global::System.Windows.Forms.PictureBox();
-            this.label280 = new global::System.Windows.Forms.Label();
-            this.label281 = new global::System.Windows.Forms.Label();
-            this.label282 = new global::System.Windows.Forms.Label();
-            this.pbO2 = new global::System.Windows.Forms.PictureBox();
-            this.pbO1 = new global::System.Windows.Forms.PictureBox();
-            this.pbO3 = new global::System.Windows.Forms.PictureBox();
-            this.groupBox74 = new global::System.Windows.Forms.GroupBox();
-            this.label264 = new global::System.Windows.Forms.Label();
-            this.pbAF = new global::System.Windows.Forms.PictureBox();
-            this.label263 = new global::System.Windows.Forms.Label();
-            this.pbERA = new global::System.Windows.Forms.PictureBox();
-            this.label262 = new global::System.Windows.Forms.Label();
-            this.pbIGN = new global::System.Windows.Forms.PictureBox();
-            this.label260 = new global::System.Windows.Forms.Label();
-            this.tbD6 = new global::System.Windows.Forms.TextBox();
-            this.label261 = new global::System.Windows.Forms.Label();
-            this.pbD6 = new global::System.Windows.Forms.PictureBox();
-            this.label258 = new global::System.Windows.Forms.Label();
-            this.tbD5 = new global::System.Windows.Forms.TextBox();
-            this.label259 = new global::System.Windows.Forms.Label();
-            this.pbD5 = new global::System.Windows.Forms.PictureBox();
-            this.label256 = new global::System.Windows.Forms.Label();
-            this.tbD4 = new global::System.Windows.Forms.TextBox();
-            this.label257 = new global::System.Windows.Forms.Label();
-            this.pbD4 = new global::System.Windows.Forms.PictureBox();
-            this.label255 = new global::System.Windows.Forms.Label();
-            this.tbD3 = new global::System.Windows.Forms.TextBox();
-            this.label254 = new global::System.Windows.Forms.Label();
-            this.tbA2 = new global::System.Windows.Forms.TextBox();
-            this.groupBox75 = new global::System.Windows.Forms.GroupBox();
-            this.label250 = new global::System.Windows.Forms.Label();
-            this.label251 = new global::System.Windows.Forms.Label();
-            this.label252 = new global::System.Windows.Forms.Label();
-            this.pictureBox2 = new global::System.Windows.Forms.PictureBox();
-            this.pictureBox3 = new global::System.Windows.Forms.PictureBox();
-            this.pictureBox4 = new global::System.Windows.Forms.PictureBox();
-            this.label253 = new global::System.Windows.Forms.Label();
-            this.tbA1 = new global::System.Windows.Forms.TextBox();
-            this.label249 = new global::System.Windows.Forms.Label();
-            this.label248 = new global::System.Windows.Forms.Label();
-            this.label247 = new global::System.Windows.Forms.Label();
-            this.A2_pictureBox = new global::System.Windows.Forms.PictureBox();
-            this.A1_pictureBox = new global::System.Windows.Forms.PictureBox();
-            this.pbD3 = new global::System.Windows.Forms.PictureBox();
-            this.groupBox69 = new global::System.Windows.Forms.GroupBox();
-            this.label236 = new global::System.Windows.Forms.Label();
-            this.tbGPSJamming = new global::System.Windows.Forms.TextBox();
-            this.label418 = new global::System.Windows.Forms.Label();
-            this.groupBox70 = new global::System.Windows.Forms.GroupBox();
-            this.tbSatCaptured = new global::System.Windows.Forms.TextBox();
-            this.tbSatView = new global::System.Windows.Forms.TextBox();
-            this.label223 = new global::System.Windows.Forms.Label();
-            this.label224 = new global::System.Windows.Forms.Label();
-            this.label220 = new global::System.Windows.Forms.Label();
-            this.label219 = new global::System.Windows.Forms.Label();
-            this.label218 = new global::System.Windows.Forms.Label();
-            this.tbAlt = new global::System.Windows.Forms.TextBox();
-            this.label217 = new global::System.Windows.Forms.Label();
-            this.tbCourse = new global::System.Windows.Forms.TextBox();
-            this.label216 = new global::System.Windows.Forms.Label();
-            this.tbSpeed = new global::System.Windows.Forms.TextBox();
-            this.label215 = new global::System.Windows.Forms.Label();
-            this.tbLon = new global::System.Windows.Forms.TextBox();
-            this.label208 = new global::System.Windows.Forms.Label();
-            this.tbLat = new global::System.Windows.Forms.TextBox();
-            this.label207 = new global::System.Windows.Forms.Label();
-            this.GPSState_Lael = new global::System.Windows.Forms.Label();
-            this.pictureBox1 = new global::System.Windows.Forms.PictureBox();
-            this.groupBox67 = new global::System.Windows.Forms.GroupBox();
-            this.label471 = new global::System.Windows.Forms.Label();
-            this.label470 = new global::System.Windows.Forms.Label();
-            this.label469 = new global::System.Windows.Forms.Label();
-            this.tbCntAccY = new global::System.Windows.Forms.TextBox();
-            this.label427 = new global::System.Windows.Forms.Label();
-            this.tbASI15 = new global::System.Windows.Forms.TextBox();
-            this.labelASI15 = new global::System.Windows.Forms.Label();
-            this.tbCntBrake = new global::System.Windows.Forms.TextBox();
-            this.label425 = new global::System.Windows.Forms.Label();
-            this.tbCntAcc = new global::System.Windows.Forms.TextBox();
-            this.label426 = new global::System.Windows.Forms.Label();
-            this.label214 = new global::System.Windows.Forms.Label();
-            this.tbPCBtemp = new global::System.Windows.Forms.TextBox();
-            this.tbIntBat = new global::System.Windows.Forms.TextBox();
-            this.label209 = new global::System.Windows.Forms.Label();
-            this.label213 = new global::System.Windows.Forms.Label();
-            this.label413 = new global::System.Windows.Forms.Label();
-            this.label412 = new global::System.Windows.Forms.Label();
-            this.tbExtBat = new global::System.Windows.Forms.TextBox();
-            this.label212 = new global::System.Windows.Forms.Label();
-            this.pbCaseOpen = new global::System.Windows.Forms.PictureBox();
-            this.tbWifi = new global::System.Windows.Forms.TextBox();
-            this.label299 = new global::System.Windows.Forms.Label();
-            this.tbGSMLevel = new global::System.Windows.Forms.TextBox();
-            this.label210 = new global::System.Windows.Forms.Label();
-            this.tbFortDT = new global::System.Windows.Forms.TextBox();
-            this.label211 = new global::System.Windows.Forms.Label();
-            this.groupBox91 = new global::System.Windows.Forms.GroupBox();
-            this.table2 = new global::XPTable.Models.Table();
-            this.cbBs = new global::XPTable.Models.ColumnModel();
-            this.tcMCC = new global::XPTable.Models.TextColumn();
-            this.tcMNC = new global::XPTable.Models.TextColumn();
-            this.tcLAC = new global::XPTable.Models.TextColumn();
-            this.tcCellID = new global::XPTable.Models.TextColumn();
-            this.tableModel2 = new global::XPTable.Models.TableModel();
-            this.tabPage20 = new global::System.Windows.Forms.TabPage();
-            this.groupBox88 = new global::System.Windows.Forms.GroupBox();
-            this.nudCurrentRoute = new global::System.Windows.Forms.NumericUpDown();
-            this.button5 = new global::System.Windows.Forms.Button();
-            this.btVMLoad = new global::System.Windows.Forms.Button();
-            this.labelOpenVMres = new global::System.Windows.Forms.Label();
-            this.btOpenVoiceMags = new global::System.Windows.Forms.Button();
-            this.btFormatVoiceMsgs = new global::System.Windows.Forms.Button();
-            this.label124 = new global::System.Windows.Forms.Label();
-            this.cbCurrentRoute = new global::System.Windows.Forms.ComboBox();
-            this.groupBox86 = new global::System.Windows.Forms.GroupBox();
-            this.btFormatFlash = new global::System.Windows.Forms.Button();
-            this.tabPage13 = new global::System.Windows.Forms.TabPage();
-            this.groupBox93 = new global::System.Windows.Forms.GroupBox();
-            this.label300 = new global::System.Windows.Forms.Label();
-            this.tbFirmware_http_url = new global::System.Windows.Forms.TextBox();
-            this.groupBox80 = new global::System.Windows.Forms.GroupBox();
-            this.button4 = new global::System.Windows.Forms.Button();
-            this.btnFormat = new global::System.Windows.Forms.Button();
-            this.tbFile = new global::System.Windows.Forms.TextBox();
-            this.btnWriteFWarre = new global::System.Windows.Forms.Button();
-            this.tabPage30 = new global::System.Windows.Forms.TabPage();
-            this.LogBox = new global::System.Windows.Forms.RichTextBox();
-            this.cbTerm = new global::XPTable.Models.ColumnModel();
-            this.tcTid = new global::XPTable.Models.TextColumn();
-            this.tcTermValue = new global::XPTable.Models.TextColumn();
-            this.ComPortReadTimer = new global::System.Windows.Forms.Timer(this.components);
-            this.timerReadStatus = new global::System.Windows.Forms.Timer(this.components);
-            this.timerWriteStatus = new global::System.Windows.Forms.Timer(this.components);
-            this.timerGetSerialPorts = new global::System.Windows.Forms.Timer(this.components);
-            this.timerSetParam = new global::System.Windows.Forms.Timer(this.components);
-            this.toolStrip1 = new global::System.Windows.Forms.ToolStrip();
-            this.tsbConnect = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripButton8 = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator2 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButton4 = new global::System.Windows.Forms.ToolStripButton();
-            this.btnSaveToDevice = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator1 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.toolStripSeparator3 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.tsbLoad = new global::System.Windows.Forms.ToolStripButton();
-            this.tsbSaveFile = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator4 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButton1 = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripButton6 = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator5 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.toolStripLabel1 = new global::System.Windows.Forms.ToolStripLabel();
-            this.toolStripcbDivice = new global::System.Windows.Forms.ToolStripComboBox();
-            this.toolStripButton7 = new global::System.Windows.Forms.ToolStripButton();
-            this.tsbStartTCP = new global::System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator6 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.tsLabelTcpPort = new global::System.Windows.Forms.ToolStripLabel();
-            this.TCPPort = new global::System.Windows.Forms.ToolStripTextBox();
-            this.tssbLanguage = new global::System.Windows.Forms.ToolStripSplitButton();
-            this.toolStripMenuItem1 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripButtonPassword = new global::System.Windows.Forms.ToolStripButton();
-            this.splitter1 = new global::System.Windows.Forms.Splitter();
-            this.openFileDialog = new global::System.Windows.Forms.OpenFileDialog();
-            this.saveFileDialog = new global::System.Windows.Forms.SaveFileDialog();
-            this.ilOperator = new global::System.Windows.Forms.ImageList(this.components);
-            this.StatusPoll_timer = new global::System.Windows.Forms.Timer(this.components);
-            this.FWareOpenFileDialog = new global::System.Windows.Forms.OpenFileDialog();
-            this.timerSendFile = new global::System.Windows.Forms.Timer(this.components);
-            this.ClosePortTimer = new global::System.Windows.Forms.Timer(this.components);
-            this.openVMFileDialog = new global::System.Windows.Forms.OpenFileDialog();
-            this.toolTip1 = new global::System.Windows.Forms.ToolTip(this.components);
-            this.textBox2 = new global::System.Windows.Forms.TextBox();
-            this.label21 = new global::System.Windows.Forms.Label();
-            this.textBox3 = new global::System.Windows.Forms.TextBox();
-            this.label348 = new global::System.Windows.Forms.Label();
-            this.textBox4 = new global::System.Windows.Forms.TextBox();
-            this.label350 = new global::System.Windows.Forms.Label();
-            this.textBox5 = new global::System.Windows.Forms.TextBox();
-            this.label351 = new global::System.Windows.Forms.Label();
-            this.textBox6 = new global::System.Windows.Forms.TextBox();
-            this.label352 = new global::System.Windows.Forms.Label();
-            this.timerSendCommmandAmplification = new global::System.Windows.Forms.Timer(this.components);
-            this.timerGetAmplification = new global::System.Windows.Forms.Timer(this.components);
-            this.timerHackStream = new global::System.Windows.Forms.Timer(this.components);
-            this.imageList2 = new global::System.Windows.Forms.ImageList(this.components);
-            this.imageList3 = new global::System.Windows.Forms.ImageList(this.components);
-            this.timerTestCalibrate = new global::System.Windows.Forms.Timer(this.components);
-            this.timerKostil = new global::System.Windows.Forms.Timer(this.components);
-            this.timerPassword = new global::System.Windows.Forms.Timer(this.components);
-            this.tabControlMain.SuspendLayout();
-            this.tabPage5.SuspendLayout();
-            this.panel14.SuspendLayout();
-            this.groupBox87.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudWIFIPort)).BeginInit();
-            this.groupBox4.SuspendLayout();
-            this.tabControl3.SuspendLayout();
-            this.tabPage21.SuspendLayout();
-            this.tabControl4.SuspendLayout();
-            this.tabPage24.SuspendLayout();
-            this.tabPage26.SuspendLayout();
-            this.tabPage22.SuspendLayout();
-            this.tabControl5.SuspendLayout();
-            this.tabPage27.SuspendLayout();
-            this.tpProfile2.SuspendLayout();
-            this.gbProfile2.SuspendLayout();
-            this.tabPage23.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMaxDayCallsCount)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMaxDaySmsCount)).BeginInit();
-            this.groupBox3.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudUID)).BeginInit();
-            this.tabPage9.SuspendLayout();
-            this.tabRS.SuspendLayout();
-            this.tabPage18.SuspendLayout();
-            this.groupBox101.SuspendLayout();
-            this.groupBox14.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSmoothPeriod)).BeginInit();
-            this.groupBox18.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSmoothNominal2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSmoothDeep2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPorogLow2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPorogHi2)).BeginInit();
-            this.groupBox17.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSmoothNominal1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSmoothDeep1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPorogLow1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPorogHi1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.table1)).BeginInit();
-            this.groupBox15.SuspendLayout();
-            this.tabPage19.SuspendLayout();
-            this.gbCANJ1939MASK.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid10)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize10)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif10)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid9)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize9)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif9)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid8)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize8)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif8)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid7)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize7)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif7)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid6)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize6)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif6)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid5)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize5)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif5)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid4)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize4)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif4)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid3)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize3)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif3)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGid1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGsize1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCAN_SETTINGdif1)).BeginInit();
-            this.gbCANJ1939.SuspendLayout();
-            this.tabPage28.SuspendLayout();
-            this.gbTempSensor.SuspendLayout();
-            this.groupBox94.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCam_Period)).BeginInit();
-            this.grRS232.SuspendLayout();
-            this.groupBox82.SuspendLayout();
-            this.groupBox78.SuspendLayout();
-            this.BLETabPage.SuspendLayout();
-            this.groupBox104.SuspendLayout();
-            this.tabPage1.SuspendLayout();
-            this.panel4.SuspendLayout();
-            this.tabControl2.SuspendLayout();
-            this.tabPage10.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.groupBox95.SuspendLayout();
-            this.groupBox64.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDeregistrationTime)).BeginInit();
-            this.groupBox48.SuspendLayout();
-            this.groupBox24.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDurationPush)).BeginInit();
-            this.groupBox23.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nutCCFT)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDurarationECall)).BeginInit();
-            this.groupBox22.SuspendLayout();
-            this.groupBox21.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAutoNumberTime)).BeginInit();
-            this.groupBox20.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.EraRedialTryCountNumericUpDown)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDialAttationManual)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDialAttationAuto)).BeginInit();
-            this.groupBox19.SuspendLayout();
-            this.tabPage8.SuspendLayout();
-            this.groupBox100.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCALIBRATION_G_FORCE)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCALIBRATION_YAW_ANGLE)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCALIBRATION_PITCH_ANGLE)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCALIBRATION_ROLL_ANGLE)).BeginInit();
-            this.groupBox96.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudACC_ALFA)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudG_FORCE_TOLERANCE)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudROLL_CRITICAL_ANGLE)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudROLL_CRITICAL_ANGLE_TIME)).BeginInit();
-            this.groupBox98.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudASI15_TRESHOLD)).BeginInit();
-            this.groupBox29.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCrashPreRecordTime)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCrashPreRecordResolution)).BeginInit();
-            this.groupBox30.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCrashRecordTime)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCrashRecordResolution)).BeginInit();
-            this.tabPage2.SuspendLayout();
-            this.groupBox102.SuspendLayout();
-            this.groupBox1.SuspendLayout();
-            this.groupBox99.SuspendLayout();
-            this.tableLayoutPanel1.SuspendLayout();
-            this.groupBox26.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMaxTransmissionTime)).BeginInit();
-            this.groupBox25.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudDurationMsg)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudInvintationDuration)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPeriodAlAck)).BeginInit();
-            this.tabPage12.SuspendLayout();
-            this.groupBox59.SuspendLayout();
-            this.groupBox46.SuspendLayout();
-            this.groupBox11.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudTimeWaitMessageAT)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudReconnect)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRepeat)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudTimeWaitingEgts)).BeginInit();
-            this.groupBox28.SuspendLayout();
-            this.groupBox27.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudTransmitAttempts)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudTransmitInterval)).BeginInit();
-            this.tabPage17.SuspendLayout();
-            this.groupBox63.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudEraPeriod)).BeginInit();
-            this.groupBox43.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudGarageModeEndDistance)).BeginInit();
-            this.groupBox44.SuspendLayout();
-            this.groupBox65.SuspendLayout();
-            this.groupBox54.SuspendLayout();
-            this.groupBox50.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRegistrationTimeout)).BeginInit();
-            this.groupBox45.SuspendLayout();
-            this.groupBox53.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSelftestInterval)).BeginInit();
-            this.groupBox51.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudModeEndDistance)).BeginInit();
-            this.groupBox52.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRegistrationTime)).BeginInit();
-            this.groupBox49.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRegistrationPeriod)).BeginInit();
-            this.tabPage14.SuspendLayout();
-            this.groupBox97.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIGNITION_OFF_TIME1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIGNITION_OFF_TIME2)).BeginInit();
-            this.groupBox32.SuspendLayout();
-            this.groupBox58.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRadioUnmuteDelay)).BeginInit();
-            this.groupBox57.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRadioMuteDelay)).BeginInit();
-            this.groupBox31.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudGnssMinElevation)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudGnssPowerOffTime)).BeginInit();
-            this.tabPage25.SuspendLayout();
-            this.groupBox13.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudNoIgnitionTime)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudNoIgnitionZ)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudNoIgnitionY)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudNoIgnitionX)).BeginInit();
-            this.groupBox12.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIgnitionTime)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIgnitionZ)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIgnitionY)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIgnitionX)).BeginInit();
-            this.tabPage6.SuspendLayout();
-            this.panel15.SuspendLayout();
-            this.groupBox90.SuspendLayout();
-            this.groupBox89.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAcc_Move_End_Time)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAcc_Move_Start_Time_Value)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAcc_Move_Start_Xyz_Value)).BeginInit();
-            this.groupBox83.SuspendLayout();
-            this.groupBox9.SuspendLayout();
-            this.groupBox8.SuspendLayout();
-            this.groupBox84.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRoamingParking)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRoamingDistance)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRoamingAngle)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudRoamingPeriod)).BeginInit();
-            this.groupBox7.SuspendLayout();
-            this.groupBox85.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHomeParking)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHomeDistance)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHomeAngle)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHomePeriod)).BeginInit();
-            this.groupBox6.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSecondPort)).BeginInit();
-            this.groupBox5.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMainPort)).BeginInit();
-            this.tabPage7.SuspendLayout();
-            this.gbAdvansedAudio.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMISC2_SETTINGS)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudSPK_PARAM2)).BeginInit();
-            this.gbValueSound.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCMD_SET_SPK)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCMD_SET_MIC)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.trbCMD_SET_SPK)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.trbCMD_SET_MIC)).BeginInit();
-            this.groupBox16.SuspendLayout();
-            this.groupBox10.SuspendLayout();
-            this.tabPage15.SuspendLayout();
-            this.groupBox33.SuspendLayout();
-            this.groupBox47.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMoveThresholdTime)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMoveThresholdZ)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMoveThresholdY)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudMoveThresholdX)).BeginInit();
-            this.groupBox35.SuspendLayout();
-            this.groupBox62.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHuntingOffTime)).BeginInit();
-            this.groupBox61.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHuntingSmsSendPeriod)).BeginInit();
-            this.groupBox60.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudHuntingGprsSendPeriod)).BeginInit();
-            this.groupBox34.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAlarmSystemPin)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudAlarmButtonPin)).BeginInit();
-            this.tabPage29.SuspendLayout();
-            this.groupBox66.SuspendLayout();
-            this.groupBox56.SuspendLayout();
-            this.groupBox55.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbOrientation)).BeginInit();
-            this.tabPage16.SuspendLayout();
-            this.groupBox36.SuspendLayout();
-            this.groupBox40.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPowerNormal)).BeginInit();
-            this.groupBox37.SuspendLayout();
-            this.groupBox38.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPowerCritical)).BeginInit();
-            this.groupBox39.SuspendLayout();
-            this.groupBox41.SuspendLayout();
-            this.groupBox42.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudBatCritical)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudBatNormal)).BeginInit();
-            this.tabPage3.SuspendLayout();
-            this.panel10.SuspendLayout();
-            this.panel13.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.tParamGrid)).BeginInit();
-            this.panel11.SuspendLayout();
-            this.tabPage4.SuspendLayout();
-            this.panel1.SuspendLayout();
-            this.panel3.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudPeriod)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudIteration)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.RecCount)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.RecSize)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.UDPPort)).BeginInit();
-            this.panel2.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.DebugMsgTable)).BeginInit();
-            this.tabPage11.SuspendLayout();
-            this.groupBox103.SuspendLayout();
-            this.groupBox81.SuspendLayout();
-            this.groupBox92.SuspendLayout();
-            this.tableLayoutPanel7.SuspendLayout();
-            this.groupBox71.SuspendLayout();
-            this.tableLayoutPanel6.SuspendLayout();
-            this.groupBox72.SuspendLayout();
-            this.tableLayoutPanel5.SuspendLayout();
-            this.groupBox73.SuspendLayout();
-            this.tableLayoutPanel4.SuspendLayout();
-            this.groupBox79.SuspendLayout();
-            this.tableLayoutPanel2.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi23)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi3)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi4)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi5)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi6)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi7)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi8)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi9)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi10)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi11)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi12)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi17)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi18)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi19)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi20)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi21)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi22)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi24)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi25)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi26)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbddi27)).BeginInit();
-            this.groupBox68.SuspendLayout();
-            this.tableLayoutPanel3.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.StatusPollPeriod)).BeginInit();
-            this.groupBox76.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.MUTE_pictureBox)).BeginInit();
-            this.groupBox77.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbO2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbO1)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbO3)).BeginInit();
-            this.groupBox74.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbAF)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbERA)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbIGN)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbD6)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbD5)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbD4)).BeginInit();
-            this.groupBox75.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.A2_pictureBox)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.A1_pictureBox)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbD3)).BeginInit();
-            this.groupBox69.SuspendLayout();
-            this.groupBox70.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            this.groupBox67.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.pbCaseOpen)).BeginInit();
-            this.groupBox91.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.table2)).BeginInit();
-            this.tabPage20.SuspendLayout();
-            this.groupBox88.SuspendLayout();
-            ((global::System.ComponentModel.ISupportInitialize)(this.nudCurrentRoute)).BeginInit();
-            this.groupBox86.SuspendLayout();
-            this.tabPage13.SuspendLayout();
-            this.groupBox93.SuspendLayout();
-            this.groupBox80.SuspendLayout();
-            this.tabPage30.SuspendLayout();
-            this.toolStrip1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // ImageList
-            // 
-            this.ImageList.ImageStream = ((global::System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList.ImageStream")));
-            this.ImageList.TransparentColor = global::System.Drawing.Color.Transparent;
-            this.ImageList.Images.SetKeyName(0, "view-refresh.png");
-            this.ImageList.Images.SetKeyName(1, "connect.png");
-            this.ImageList.Images.SetKeyName(2, "disconnect.png");
-            this.ImageList.Images.SetKeyName(3, "accept.png");
-            this.ImageList.Images.SetKeyName(4, "process-stop.png");
-            this.ImageList.Images.SetKeyName(5, "1279627100_eraser.png");
-            this.ImageList.Images.SetKeyName(6, "preferences-system.png");
-            this.ImageList.Images.SetKeyName(7, "arrow_switch.png");
-            this.ImageList.Images.SetKeyName(8, "arrow_refresh.png");
-            this.ImageList.Images.SetKeyName(9, "connect-no (1).png");
-            this.ImageList.Images.SetKeyName(10, "connection-established (1).png");
-            // 
-            // tabControlMain
-            // 
-            this.tabControlMain.Controls.Add(this.tabPage5);
-            this.tabControlMain.Controls.Add(this.tabPage9);
-            this.tabControlMain.Controls.Add(this.tabPage1);
-            this.tabControlMain.Controls.Add(this.tabPage25);
-            this.tabControlMain.Controls.Add(this.tabPage6);
-            this.tabControlMain.Controls.Add(this.tabPage7);
-            this.tabControlMain.Controls.Add(this.tabPage15);
-            this.tabControlMain.Controls.Add(this.tabPage29);
-            this.tabControlMain.Controls.Add(this.tabPage16);
-            this.tabControlMain.Controls.Add(this.tabPage3);
-            this.tabControlMain.Controls.Add(this.tabPage4);
-            this.tabControlMain.Controls.Add(this.tabPage11);
-            this.tabControlMain.Controls.Add(this.tabPage20);
-            this.tabControlMain.Controls.Add(this.tabPage13);
-            this.tabControlMain.Controls.Add(this.tabPage30);
-            resources.ApplyResources(this.tabControlMain, "tabControlMain");
-            this.tabControlMain.Name = "tabControlMain";
-            this.tabControlMain.SelectedIndex = 0;
-            // 
-            // tabPage5
-            // 
-            this.tabPage5.Controls.Add(this.panel14);
-            resources.ApplyResources(this.tabPage5, "tabPage5");
-            this.tabPage5.Name = "tabPage5";
-            this.tabPage5.UseVisualStyleBackColor = true;
-            // 
-            // panel14
-            // 
-            this.panel14.Controls.Add(this.progressBar1);
-            this.panel14.Controls.Add(this.groupBox87);
-            this.panel14.Controls.Add(this.groupBox4);
-            this.panel14.Controls.Add(this.groupBox3);
-            resources.ApplyResources(this.panel14, "panel14");
-            this.panel14.Name = "panel14";
-            // 
-            // progressBar1
-            // 
-            resources.ApplyResources(this.progressBar1, "progressBar1");
-            this.progressBar1.MarqueeAnimationSpeed = 20;
-            this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Style = global::System.Windows.Forms.ProgressBarStyle.Continuous;
-            this.progressBar1.Value = 79;
-            // 
-            // groupBox87
-            // 
-            this.groupBox87.Controls.Add(this.cb8021authType);
-            this.groupBox87.Controls.Add(this.label292);
-            this.groupBox87.Controls.Add(this.nudWIFIPort);
-            this.groupBox87.Controls.Add(this.label294);
-            this.groupBox87.Controls.Add(this.label287);
-            this.groupBox87.Controls.Add(this.label291);
-            this.groupBox87.Controls.Add(this.label288);
-            this.groupBox87.Controls.Add(this.tb8021pass);
-            this.groupBox87.Controls.Add(this.tb8021user);
-            this.groupBox87.Controls.Add(this.label286);
-            this.groupBox87.Controls.Add(this.label144);
-            this.groupBox87.Controls.Add(this.label290);
-            this.groupBox87.Controls.Add(this.label289);
-            this.groupBox87.Controls.Add(this.label126);
-            this.groupBox87.Controls.Add(this.tbWIFI_Gateway);
-            this.groupBox87.Controls.Add(this.tbWIFI_mask);
-            this.groupBox87.Controls.Add(this.tbWPA2Pass);
-            this.groupBox87.Controls.Add(this.tbSSID);
-            this.groupBox87.Controls.Add(this.tbWIFI_server);
-            this.groupBox87.Controls.Add(this.tbWIFI_IP);
-            this.groupBox87.Controls.Add(this.cbWIFIUseOtherServer);
-            this.groupBox87.Controls.Add(this.cbWiFi8021use);
-            this.groupBox87.Controls.Add(this.cbDHCPWiFion);
-            this.groupBox87.Controls.Add(this.cbWiFion);
-            resources.ApplyResources(this.groupBox87, "groupBox87");
-            this.groupBox87.Name = "groupBox87";
-            this.groupBox87.TabStop = false;
-            // 
-            // cb8021authType
-            // 
-            resources.ApplyResources(this.cb8021authType, "cb8021authType");
-            this.cb8021authType.FormattingEnabled = true;
-            this.cb8021authType.Items.AddRange(new object[] {
-            resources.GetString("cb8021authType.Items"),
-            resources.GetString("cb8021authType.Items1")});
-            this.cb8021authType.Name = "cb8021authType";
-            // 
-            // label292
-            // 
-            resources.ApplyResources(this.label292, "label292");
-            this.label292.Name = "label292";
-            // 
-            // nudWIFIPort
-            // 
-            resources.ApplyResources(this.nudWIFIPort, "nudWIFIPort");
-            this.nudWIFIPort.Maximum = new decimal(new int[] {
-            65535,
-            0,
-            0,
-            0});
-            this.nudWIFIPort.Name = "nudWIFIPort";
-            this.nudWIFIPort.Value = new decimal(new int[] {
-            65511,
-            0,
-            0,
-            0});
-            // 
-            // label294
-            // 
-            resources.ApplyResources(this.label294, "label294");
-            this.label294.Name = "label294";
-            // 
-            // label287
-            // 
-            resources.ApplyResources(this.label287, "label287");
-            this.label287.Name = "label287";
-            // 
-            // label291
-            // 
-            resources.ApplyResources(this.label291, "label291");
-            this.label291.Name = "label291";
-            // 
-            // label288
-            // 
-            resources.ApplyResources(this.label288, "label288");
-            this.label288.Name = "label288";
-            // 
-            // tb8021pass
-            // 
-            resources.ApplyResources(this.tb8021pass, "tb8021pass");
-            this.tb8021pass.Name = "tb8021pass";
-            this.tb8021pass.UseSystemPasswordChar = true;
-            // 
-            // tb8021user
-            // 
-            resources.ApplyResources(this.tb8021user, "tb8021user");
-            this.tb8021user.Name = "tb8021user";
-            // 
-            // label286
-            // 
-            resources.ApplyResources(this.label286, "label286");
-            this.label286.Name = "label286";
-            // 
-            // label144
-            // 
-            resources.ApplyResources(this.label144, "label144");
-            this.label144.Name = "label144";
-            // 
-            // label290
-            // 
-            resources.ApplyResources(this.label290, "label290");
-            this.label290.Name = "label290";
-            // 
-            // label289
-            // 
-            resources.ApplyResources(this.label289, "label289");
-            this.label289.Name = "label289";
-            // 
-            // label126
-            // 
-            resources.ApplyResources(this.label126, "label126");
-            this.label126.Name = "label126";
-            // 
-            // tbWIFI_Gateway
-            // 
-            resources.ApplyResources(this.tbWIFI_Gateway, "tbWIFI_Gateway");
-            this.tbWIFI_Gateway.Name = "tbWIFI_Gateway";
-            // 
-            // tbWIFI_mask
-            // 
-            resources.ApplyResources(this.tbWIFI_mask, "tbWIFI_mask");
-            this.tbWIFI_mask.Name = "tbWIFI_mask";
-            // 
-            // tbWPA2Pass
-            // 
-            resources.ApplyResources(this.tbWPA2Pass, "tbWPA2Pass");
-            this.tbWPA2Pass.Name = "tbWPA2Pass";
-            // 
-            // tbSSID
-            // 
-            resources.ApplyResources(this.tbSSID, "tbSSID");
-            this.tbSSID.Name = "tbSSID";
-            // 
-            // tbWIFI_server
-            // 
-            resources.ApplyResources(this.tbWIFI_server, "tbWIFI_server");
-            this.tbWIFI_server.Name = "tbWIFI_server";
-            // 
-            // tbWIFI_IP
-            // 
-            resources.ApplyResources(this.tbWIFI_IP, "tbWIFI_IP");
-            this.tbWIFI_IP.Name = "tbWIFI_IP";
-            // 
-            // cbWIFIUseOtherServer
-            // 
-            resources.ApplyResources(this.cbWIFIUseOtherServer, "cbWIFIUseOtherServer");
-            this.cbWIFIUseOtherServer.Name = "cbWIFIUseOtherServer";
-            this.cbWIFIUseOtherServer.UseVisualStyleBackColor = true;
-            this.cbWIFIUseOtherServer.CheckedChanged += new global::System.EventHandler(this.cbWIFIUseOtherServer_CheckedChanged);
-            // 
-            // cbWiFi8021use
-            // 
-            resources.ApplyResources(this.cbWiFi8021use, "cbWiFi8021use");
-            this.cbWiFi8021use.Name = "cbWiFi8021use";
-            this.cbWiFi8021use.UseVisualStyleBackColor = true;
-            this.cbWiFi8021use.CheckedChanged += new global::System.EventHandler(this.cbWiFi8021use_CheckedChanged);
-            // 
-            // cbDHCPWiFion
-            // 
-            resources.ApplyResources(this.cbDHCPWiFion, "cbDHCPWiFion");
-            this.cbDHCPWiFion.Checked = true;
-            this.cbDHCPWiFion.CheckState = global::System.Windows.Forms.CheckState.Checked;
-            this.cbDHCPWiFion.Name = "cbDHCPWiFion";
-            this.cbDHCPWiFion.UseVisualStyleBackColor = true;
-            this.cbDHCPWiFion.CheckedChanged += new global::System.EventHandler(this.cbDHCPWiFion_CheckedChanged);
-            // 
-            // cbWiFion
-            // 
-            resources.ApplyResources(this.cbWiFion, "cbWiFion");
-            this.cbWiFion.Checked = true;
-            this.cbWiFion.CheckState = global::System.Windows.Forms.CheckState.Checked;
-            this.cbWiFion.Name = "cbWiFion";
-            this.cbWiFion.UseVisualStyleBackColor = true;
-            // 
-            // groupBox4
-            // 
-            this.groupBox4.Controls.Add(this.NTPServerTextBox);
-            this.groupBox4.Controls.Add(this.label495);
-            this.groupBox4.Controls.Add(this.tabControl3);
-            this.groupBox4.Controls.Add(this.cbBs_Info_On);
-            this.groupBox4.Controls.Add(this.cbGSMon);
-            this.groupBox4.Controls.Add(this.label206);
-            this.groupBox4.Controls.Add(this.nudMaxDayCallsCount);
-            this.groupBox4.Controls.Add(this.label205);
-            this.groupBox4.Controls.Add(this.nudMaxDaySmsCount);
-            this.groupBox4.Controls.Add(this.icbOperator);
-            this.groupBox4.Controls.Add(this.label30);
-            resources.ApplyResources(this.groupBox4, "groupBox4");
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.TabStop = false;
-            // 
-            // NTPServerTextBox
-            // 
-            resources.ApplyResources(this.NTPServerTextBox, "NTPServerTextBox");
-            this.NTPServerTextBox.Name = "NTPServerTextBox";
-            // 
-            // label495
-            // 
-            resources.ApplyResources(this.label495, "label495");
-            this.label495.Name = "label495";
-            // 
-            // tabControl3
-            // 
-            this.tabControl3.Controls.Add(this.tabPage21);
-            this.tabControl3.Controls.Add(this.tabPage22);
-            this.tabControl3.Controls.Add(this.tabPage23);
-            resources.ApplyResources(this.tabControl3, "tabControl3");
-            this.tabControl3.Name = "tabControl3";
-            this.tabControl3.SelectedIndex = 0;
-            // 
-            // tabPage21
-            // 
-            this.tabPage21.Controls.Add(this.tabControl4);
-            resources.ApplyResources(this.tabPage21, "tabPage21");
-            this.tabPage21.Name = "tabPage21";
-            this.tabPage21.UseVisualStyleBackColor = true;
-            // 
-            // tabControl4
-            // 
-            this.tabControl4.Controls.Add(this.tabPage24);
-            this.tabControl4.Controls.Add(this.tabPage26);
-            resources.ApplyResources(this.tabControl4, "tabControl4");
-            this.tabControl4.Name = "tabControl4";
-            this.tabControl4.SelectedIndex = 0;
-            // 
-            // tabPage24
-            // 
-            this.tabPage24.Controls.Add(this.tbSMS_CENTER_SIM1);
-            this.tabPage24.Controls.Add(this.label365);
-            this.tabPage24.Controls.Add(this.cbProfile1);
-            this.tabPage24.Controls.Add(this.tbPhoneNum1);
-            this.tabPage24.Controls.Add(this.label361);
-            this.tabPage24.Controls.Add(this.tbAPNPassword);
-            this.tabPage24.Controls.Add(this.label121);
-            this.tabPage24.Controls.Add(this.tbAPNLogin);
-            this.tabPage24.Controls.Add(this.label120);
-            this.tabPage24.Controls.Add(this.tbAPN);
-            this.tabPage24.Controls.Add(this.label32);
-            this.tabPage24.Controls.Add(this.tbUSSD);
-            this.tabPage24.Controls.Add(this.label31);
-            this.tabPage24.Controls.Add(this.tbPIN);
-            this.tabPage24.Controls.Add(this.label29);
-            resources.ApplyResources(this.tabPage24, "tabPage24");
-            this.tabPage24.Name = "tabPage24";
-            this.tabPage24.UseVisualStyleBackColor = true;
-            // 
-            // tbSMS_CENTER_SIM1
-            // 
-            resources.ApplyResources(this.tbSMS_CENTER_SIM1, "tbSMS_CENTER_SIM1");
-            this.tbSMS_CENTER_SIM1.Name = "tbSMS_CENTER_SIM1";
-            // 
-            // label365
-            // 
-            resources.ApplyResources(this.label365, "label365");
-            this.label365.Name = "label365";
-            // 
-            // cbProfile1
-            // 
-            resources.ApplyResources(this.cbProfile1, "cbProfile1");
-            this.cbProfile1.Name = "cbProfile1";
-            this.cbProfile1.UseVisualStyleBackColor = true;
-            this.cbProfile1.CheckedChanged += new global::System.EventHandler(this.cbProfile2_CheckedChanged);
-            // 
-            // tbPhoneNum1
-            // 
-            resources.ApplyResources(this.tbPhoneNum1, "tbPhoneNum1");
-            this.tbPhoneNum1.Name = "tbPhoneNum1";
-            // 
-            // label361
-            // 
-            resources.ApplyResources(this.label361, "label361");
-            this.label361.Name = "label361";
-            // 
-            // tbAPNPassword
-            // 
-            resources.ApplyResources(this.tbAPNPassword, "tbAPNPassword");
-            this.tbAPNPassword.Name = "tbAPNPassword";
-            // 
-            // label121
-            // 
-            resources.ApplyResources(this.label121, "label121");
-            this.label121.Name = "label121";
-            // 
-            // tbAPNLogin
-            // 
-            resources.ApplyResources(this.tbAPNLogin, "tbAPNLogin");
-            this.tbAPNLogin.Name = "tbAPNLogin";
-            // 
-            // label120
-            // 
-            resources.ApplyResources(this.label120, "label120");
-            this.label120.Name = "label120";
-            // 
-            // tbAPN
-            // 
-            resources.ApplyResources(this.tbAPN, "tbAPN");
-            this.tbAPN.Name = "tbAPN";
-            // 
-            // label32
-            // 
-            resources.ApplyResources(this.label32, "label32");
-            this.label32.Name = "label32";
-            // 
-            // tbUSSD
-            // 
-            resources.ApplyResources(this.tbUSSD, "tbUSSD");
-            this.tbUSSD.Name = "tbUSSD";
-            // 
-            // label31
-            // 
-            resources.ApplyResources(this.label31, "label31");
-            this.label31.Name = "label31";
-            // 
-            // tbPIN
-            // 
-            resources.ApplyResources(this.tbPIN, "tbPIN");
-            this.tbPIN.Name = "tbPIN";
-            // 
-            // label29
-            // 
-            resources.ApplyResources(this.label29, "label29");
-            this.label29.Name = "label29";
-            // 
-            // tabPage26
-            // 
-            this.tabPage26.Controls.Add(this.tbSMS_CENTER_SIM3);
-            this.tabPage26.Controls.Add(this.label367);
-            this.tabPage26.Controls.Add(this.cbProfile3);
-            this.tabPage26.Controls.Add(this.tbAPNPassword3);
-            this.tabPage26.Controls.Add(this.label353);
-            this.tabPage26.Controls.Add(this.tbAPNLogin3);
-            this.tabPage26.Controls.Add(this.label354);
-            this.tabPage26.Controls.Add(this.tbAPN3);
-            this.tabPage26.Controls.Add(this.label355);
-            this.tabPage26.Controls.Add(this.tbPhoneNum3);
-            this.tabPage26.Controls.Add(this.label356);
-            this.tabPage26.Controls.Add(this.tbPIN3);
-            this.tabPage26.Controls.Add(this.label357);
-            resources.ApplyResources(this.tabPage26, "tabPage26");
-            this.tabPage26.Name = "tabPage26";
-            this.tabPage26.UseVisualStyleBackColor = true;
-            // 
-            // tbSMS_CENTER_SIM3
-            // 
-            resources.ApplyResources(this.tbSMS_CENTER_SIM3, "tbSMS_CENTER_SIM3");
-            this.tbSMS_CENTER_SIM3.Name = "tbSMS_CENTER_SIM3";
-            // 
-            // label367
-            // 
-            resources.ApplyResources(this.label367, "label367");
-            this.label367.Name = "label367";
-            // 
-            // cbProfile3
-            // 
-            resources.ApplyResources(this.cbProfile3, "cbProfile3");
-            this.cbProfile3.Name = "cbProfile3";
-            this.cbProfile3.UseVisualStyleBackColor = true;
-            this.cbProfile3.CheckedChanged += new global::System.EventHandler(this.cbProfile2_CheckedChanged);
-            // 
-            // tbAPNPassword3
-            // 
-            resources.ApplyResources(this.tbAPNPassword3, "tbAPNPassword3");
-            this.tbAPNPassword3.Name = "tbAPNPassword3";
-            // 
-            // label353
-            // 
-            resources.ApplyResources(this.label353, "label353");
-            this.label353.Name = "label353";
-            // 
-            // tbAPNLogin3
-            // 
-            resources.ApplyResources(this.tbAPNLogin3, "tbAPNLogin3");
-            this.tbAPNLogin3.Name = "tbAPNLogin3";
-            // 
-            // label354
-            // 
-            resources.ApplyResources(this.label354, "label354");
-            this.label354.Name = "label354";
-            // 
-            // tbAPN3
-            // 
-            resources.ApplyResources(this.tbAPN3, "tbAPN3");
-            this.tbAPN3.Name = "tbAPN3";
-            // 
-            // label355
-            // 
-            resources.ApplyResources(this.label355, "label355");
-            this.label355.Name = "label355";
-            // 
-            // tbPhoneNum3
-            // 
-            resources.ApplyResources(this.tbPhoneNum3, "tbPhoneNum3");
-            this.tbPhoneNum3.Name = "tbPhoneNum3";
-            // 
-            // label356
-            // 
-            resources.ApplyResources(this.label356, "label356");
-            this.label356.Name = "label356";
-            // 
-            // tbPIN3
-            // 
-            resources.ApplyResources(this.tbPIN3, "tbPIN3");
-            this.tbPIN3.Name = "tbPIN3";
-            // 
-            // label357
-            // 
-            resources.ApplyResources(this.label357, "label357");
-            this.label357.Name = "label357";
-            // 
-            // tabPage22
-            // 
-            this.tabPage22.Controls.Add(this.tabControl5);
-            this.tabPage22.Controls.Add(this.cbWIRELESS_ON4);
-            resources.ApplyResources(this.tabPage22, "tabPage22");
-            this.tabPage22.Name = "tabPage22";
-            this.tabPage22.UseVisualStyleBackColor = true;
-            // 
-            // tabControl5
-            // 
-            this.tabControl5.Controls.Add(this.tabPage27);
-            this.tabControl5.Controls.Add(this.tpProfile2);
-            resources.ApplyResources(this.tabControl5, "tabControl5");
-            this.tabControl5.Name = "tabControl5";
-            this.tabControl5.SelectedIndex = 0;
-            // 
-            // tabPage27
-            // 
-            this.tabPage27.Controls.Add(this.tbSMS_CENTER_SIM2);
-            this.tabPage27.Controls.Add(this.label366);
-            this.tabPage27.Controls.Add(this.cbProfile2);
-            this.tabPage27.Controls.Add(this.tbPhoneNum2);
-            this.tabPage27.Controls.Add(this.label363);
-            this.tabPage27.Controls.Add(this.tbAPNPassword2);
-            this.tabPage27.Controls.Add(this.label318);
-            this.tabPage27.Controls.Add(this.tbAPNLogin2);
-            this.tabPage27.Controls.Add(this.label319);
-            this.tabPage27.Controls.Add(this.tbAPN2);
-            this.tabPage27.Controls.Add(this.label320);
-            this.tabPage27.Controls.Add(this.tbUSSD2);
-            this.tabPage27.Controls.Add(this.label321);
-            this.tabPage27.Controls.Add(this.tbPIN2);
-            this.tabPage27.Controls.Add(this.label322);
-            resources.ApplyResources(this.tabPage27, "tabPage27");
-            this.tabPage27.Name = "tabPage27";
-            this.tabPage27.UseVisualStyleBackColor = true;
-            // 
-            // tbSMS_CENTER_SIM2
-            // 
-            resources.ApplyResources(this.tbSMS_CENTER_SIM2, "tbSMS_CENTER_SIM2");
-            this.tbSMS_CENTER_SIM2.Name = "tbSMS_CENTER_SIM2";
-            // 
-            // label366
-            // 
-            resources.ApplyResources(this.label366, "label366");
-            this.label366.Name = "label366";
-            // 
-            // cbProfile2
-            // 
-            resources.ApplyResources(this.cbProfile2, "cbProfile2");
-            this.cbProfile2.Name = "cbProfile2";
-            this.cbProfile2.UseVisualStyleBackColor = true;
-            this.cbProfile2.CheckedChanged += new global::System.EventHandler(this.cbProfile2_CheckedChanged);
-            // 
-            // tbPhoneNum2
-            // 
-            resources.ApplyResources(this.tbPhoneNum2, "tbPhoneNum2");
-            this.tbPhoneNum2.Name = "tbPhoneNum2";
-            // 
-            // label363
-            // 
-            resources.ApplyResources(this.label363, "label363");
-            this.label363.Name = "label363";
-            // 
-            // tbAPNPassword2
-            // 
-            resources.ApplyResources(this.tbAPNPassword2, "tbAPNPassword2");
-            this.tbAPNPassword2.Name = "tbAPNPassword2";
-            // 
-            // label318
-            // 
-            resources.ApplyResources(this.label318, "label318");
-            this.label318.Name = "label318";
-            // 
-            // tbAPNLogin2
-            // 
-            resources.ApplyResources(this.tbAPNLogin2, "tbAPNLogin2");
-            this.tbAPNLogin2.Name = "tbAPNLogin2";
-            // 
-            // label319
-            // 
-            resources.ApplyResources(this.label319, "label319");
-            this.label319.Name = "label319";
-            // 
-            // tbAPN2
-            // 
-            resources.ApplyResources(this.tbAPN2, "tbAPN2");
-            this.tbAPN2.Name = "tbAPN2";
-            // 
-            // label320
-            // 
-            resources.ApplyResources(this.label320, "label320");
-            this.label320.Name = "label320";
-            // 
-            // tbUSSD2
-            // 
-            resources.ApplyResources(this.tbUSSD2, "tbUSSD2");
-            this.tbUSSD2.Name = "tbUSSD2";
-            // 
-            // label321
-            // 
-            resources.ApplyResources(this.label321, "label321");
-            this.label321.Name = "label321";
-            // 
-            // tbPIN2
-            // 
-            resources.ApplyResources(this.tbPIN2, "tbPIN2");
-            this.tbPIN2.Name = "tbPIN2";
-            // 
-            // label322
-            // 
-            resources.ApplyResources(this.label322, "label322");
-            this.label322.Name = "label322";
-            // 
-            // tpProfile2
-            // 
-            this.tpProfile2.Controls.Add(this.gbProfile2);
-            resources.ApplyResources(this.tpProfile2, "tpProfile2");
-            this.tpProfile2.Name = "tpProfile2";
-            this.tpProfile2.UseVisualStyleBackColor = true;
-            this.tpProfile2.Click += new global::System.EventHandler(this.tpProfile2_Click);
-            // 
-            // gbProfile2
-            // 
-            this.gbProfile2.Controls.Add(this.tbSMS_CENTER_SIM4);
-            this.gbProfile2.Controls.Add(this.label368);
-            this.gbProfile2.Controls.Add(this.cbProfile4);
-            this.gbProfile2.Controls.Add(this.tbPhoneNum4);
-            this.gbProfile2.Controls.Add(this.label364);
-            this.gbProfile2.Controls.Add(this.tbAPNPassword4);
-            this.gbProfile2.Controls.Add(this.label358);
-            this.gbProfile2.Controls.Add(this.tbAPNLogin4);
-            this.gbProfile2.Controls.Add(this.label359);
-            this.gbProfile2.Controls.Add(this.tbAPN4);
-            this.gbProfile2.Controls.Add(this.label360);
-            this.gbProfile2.Controls.Add(this.tbPIN4);
-            this.gbProfile2.Controls.Add(this.label362);
-            resources.ApplyResources(this.gbProfile2, "gbProfile2");
-            this.gbProfile2.Name = "gbProfile2";
-            this.gbProfile2.TabStop = false;
-            // 
-            // tbSMS_CENTER_SIM4
-            // 
-            resources.ApplyResources(this.tbSMS_CENTER_SIM4, "tbSMS_CENTER_SIM4");
-            this.tbSMS_CENTER_SIM4.Name = "tbSMS_CENTER_SIM4";
-            // 
-            // label368
-            // 
-            resources.ApplyResources(this.label368, "label368");
-            this.label368.Name = "label368";
-            // 
-            // cbProfile4
-            // 
-            resources.ApplyResources(this.cbProfile4, "cbProfile4");
-            this.cbProfile4.Name = "cbProfile4";
-            this.cbProfile4.UseVisualStyleBackColor = true;
-            this.cbProfile4.CheckedChanged += new global::System.EventHandler(this.cbProfile2_CheckedChanged);
-            // 
-            // tbPhoneNum4
-            // 
-            resources.ApplyResources(this.tbPhoneNum4, "tbPhoneNum4");
-            this.tbPhoneNum4.Name = "tbPhoneNum4";
-            // 
-            // label364
-            // 
-            resources.ApplyResources(this.label364, "label364");
-            this.label364.Name = "label364";
-            // 
-            // tbAPNPassword4
-            // 
-            resources.ApplyResources(this.tbAPNPassword4, "tbAPNPassword4");
-            this.tbAPNPassword4.Name = "tbAPNPassword4";
-            // 
-            // label358
-            // 
-            resources.ApplyResources(this.label358, "label358");
-            this.label358.Name = "label358";
-            // 
-            // tbAPNLogin4
-            // 
-            resources.ApplyResources(this.tbAPNLogin4, "tbAPNLogin4");
-            this.tbAPNLogin4.Name = "tbAPNLogin4";
-            // 
-            // label359
-            // 
-            resources.ApplyResources(this.label359, "label359");
-            this.label359.Name = "label359";
-            // 
-            // tbAPN4
-            // 
-            resources.ApplyResources(this.tbAPN4, "tbAPN4");
-            this.tbAPN4.Name = "tbAPN4";
-            // 
-            // label360
-            // 
-            resources.ApplyResources(this.label360, "label360");
-            this.label360.Name = "label360";
-            // 
-            // tbPIN4
-            // 
-            resources.ApplyResources(this.tbPIN4, "tbPIN4");
-            this.tbPIN4.Name = "tbPIN4";
-            // 
-            // label362
-            // 
-            resources.ApplyResources(this.label362, "label362");
-            this.label362.Name = "label362";
-            // 
-            // cbWIRELESS_ON4
-            // 
-            resources.ApplyResources(this.cbWIRELESS_ON4, "cbWIRELESS_ON4");
-            this.cbWIRELESS_ON4.Name = "cbWIRELESS_ON4";
-            this.cbWIRELESS_ON4.UseVisualStyleBackColor = true;
+            this.InitializeComponentPart1();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+        }
+
+        /// <summary>
+        /// Creates most of the controls and components; the second part creates the rest.
+        /// </summary>
+        private void InitializeComponentPart1()
+        {
+            this.components = new global::System.ComponentModel.Container();
+            this.tabControlMain = new global::System.Windows.Forms.TabControl();
+            this.tabPage5 = new global::System.Windows.Forms.TabPage();
+            this.panel14 = new global::System.Windows.Forms.Panel();
+            this.progressBar1 = new global::System.Windows.Forms.ProgressBar();
+            this.groupBox87 = new global::System.Windows.Forms.GroupBox();
+            this.cb8021authType = new global::System.Windows.Forms.ComboBox();
+            this.label292 = new global::System.Windows.Forms.Label();
+            this.nudWIFIPort = new global::System.Windows.Forms.NumericUpDown();
+            this.label294 = new global::System.Windows.Forms.Label();
+            this.label287 = new global::System.Windows.Forms.Label();
+            this.label291 = new global::System.Windows.Forms.Label();
+            this.label288 = new global::System.Windows.Forms.Label();
+            this.tb8021pass = new global::System.Windows.Forms.TextBox();
+            this.tb8021user = new global::System.Windows.Forms.TextBox();
+            this.label286 = new global::System.Windows.Forms.Label();
+            this.label144 = new global::System.Windows.Forms.Label();
+            this.label290 = new global::System.Windows.Forms.Label();
+            this.label289 = new global::System.Windows.Forms.Label();
+            this.label126 = new global::System.Windows.Forms.Label();
+            this.tbWIFI_Gateway = new global::System.Windows.Forms.TextBox();
+            this.tbWIFI_mask = new global::System.Windows.Forms.TextBox();
+            this.tbWPA2Pass = new global::System.Windows.Forms.TextBox();
+            this.tbSSID = new global::System.Windows.Forms.TextBox();
+            this.tbWIFI_server = new global::System.Windows.Forms.TextBox();
+            this.tbWIFI_IP = new global::System.Windows.Forms.TextBox();
+            this.cbWIFIUseOtherServer = new global::System.Windows.Forms.CheckBox();
+            this.cbWiFi8021use = new global::System.Windows.Forms.CheckBox();
+            this.cbDHCPWiFion = new global::System.Windows.Forms.CheckBox();
+            this.cbWiFion = new global::System.Windows.Forms.CheckBox();
+            this.groupBox4 = new global::System.Windows.Forms.GroupBox();
+            this.NTPServerTextBox = new global::System.Windows.Forms.TextBox();
+            this.label495 = new global::System.Windows.Forms.Label();
+            this.tabControl3 = new global::System.Windows.Forms.TabControl();
+            this.tabPage21 = new global::System.Windows.Forms.TabPage();
+            this.tabControl4 = new global::System.Windows.Forms.TabControl();
+            this.tabPage24 = new global::System.Windows.Forms.TabPage();
+            this.tbSMS_CENTER_SIM1 = new global::System.Windows.Forms.TextBox();
+            this.label365 = new global::System.Windows.Forms.Label();
+            this.cbProfile1 = new global::System.Windows.Forms.CheckBox();
+            this.tbPhoneNum1 = new global::System.Windows.Forms.TextBox();
+            this.label361 = new global::System.Windows.Forms.Label();
+            this.tbAPNPassword = new global::System.Windows.Forms.TextBox();
+            this.label121 = new global::System.Windows.Forms.Label();
+            this.tbAPNLogin = new global::System.Windows.Forms.TextBox();
+            this.label120 = new global::System.Windows.Forms.Label();
+            this.tbAPN = new global::System.Windows.Forms.TextBox();
+            this.label32 = new global::System.Windows.Forms.Label();
+            this.tbUSSD = new global::System.Windows.Forms.TextBox();
+            this.label31 = new global::System.Windows.Forms.Label();
+            this.tbPIN = new global::System.Windows.Forms.TextBox();
+            this.label29 = new global::System.Windows.Forms.Label();
+            this.tabPage26 = new global::System.Windows.Forms.TabPage();
+            this.tbSMS_CENTER_SIM3 = new global::System.Windows.Forms.TextBox();
+            this.label367 = new global::System.Windows.Forms.Label();
+            this.cbProfile3 = new global::System.Windows.Forms.CheckBox();
+            this.tbAPNPassword3 = new global::System.Windows.Forms.TextBox();
+            this.label353 = new global::System.Windows.Forms.Label();
+            this.tbAPNLogin3 = new global::System.Windows.Forms.TextBox();
+            this.label354 = new global::System.Windows.Forms.Label();
+            this.tbAPN3 = new global::System.Windows.Forms.TextBox();
+            this.label355 = new global::System.Windows.Forms.Label();
+            this.tbPhoneNum3 = new global::System.Windows.Forms.TextBox();
+            this.label356 = new global::System.Windows.Forms.Label();
+            this.tbPIN3 = new global::System.Windows.Forms.TextBox();
+            this.label357 = new global::System.Windows.Forms.Label();
+            this.tabPage22 = new global::System.Windows.Forms.TabPage();
+            this.tabControl5 = new global::System.Windows.Forms.TabControl();
+            this.tabPage27 = new global::System.Windows.Forms.TabPage();
+            this.tbSMS_CENTER_SIM2 = new global::System.Windows.Forms.TextBox();
+            this.label366 = new global::System.Windows.Forms.Label();
+            this.cbProfile2 = new global::System.Windows.Forms.CheckBox();
+            this.tbPhoneNum2 = new global::System.Windows.Forms.TextBox();
+            this.label363 = new global::System.Windows.Forms.Label();
+            this.tbAPNPassword2 = new global::System.Windows.Forms.TextBox();
+            this.label318 = new global::System.Windows.Forms.Label();
+            this.tbAPNLogin2 = new global::System.Windows.Forms.TextBox();
+            this.label319 = new global::System.Windows.Forms.Label();
+            this.tbAPN2 = new global::System.Windows.Forms.TextBox();
+            this.label320 = new global::System.Windows.Forms.Label();
+            this.tbUSSD2 = new global::System.Windows.Forms.TextBox();
+            this.label321 = new global::System.Windows.Forms.Label();
+            this.tbPIN2 = new global::System.Windows.Forms.TextBox();
+            this.label322 = new global::System.Windows.Forms.Label();
+            this.tpProfile2 = new global::System.Windows.Forms.TabPage();
+            this.gbProfile2 = new global::System.Windows.Forms.GroupBox();
+            this.tbSMS_CENTER_SIM4 = new global::System.Windows.Forms.TextBox();
+            this.label368 = new global::System.Windows.Forms.Label();
+            this.cbProfile4 = new global::System.Windows.Forms.CheckBox();
+            this.tbPhoneNum4 = new global::System.Windows.Forms.TextBox();
+            this.label364 = new global::System.Windows.Forms.Label();
+            this.tbAPNPassword4 = new global::System.Windows.Forms.TextBox();
+            this.label358 = new global::System.Windows.Forms.Label();
+            this.tbAPNLogin4 = new global::System.Windows.Forms.TextBox();
+            this.label359 = new global::System.Windows.Forms.Label();
+            this.tbAPN4 = new global::System.Windows.Forms.TextBox();
+            this.label360 = new global::System.Windows.Forms.Label();
+            this.tbPIN4 = new global::System.Windows.Forms.TextBox();
+            this.label362 = new global::System.Windows.Forms.Label();
+            this.cbWIRELESS_ON4 = new global::System.Windows.Forms.CheckBox();
+            this.tabPage23 = new global::System.Windows.Forms.TabPage();
+            this.button7 = new global::System.Windows.Forms.Button();
+            this.button8 = new global::System.Windows.Forms.Button();
+            this.dataGridView1 = new global::System.Windows.Forms.DataGridView();
+            this.MCC = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new global::System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Column4 = new global::System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.cbWIRELESS_ON5 = new global::System.Windows.Forms.CheckBox();
+            this.cbBs_Info_On = new global::System.Windows.Forms.CheckBox();
+            this.cbGSMon = new global::System.Windows.Forms.CheckBox();
+            this.label206 = new global::System.Windows.Forms.Label();
+            this.nudMaxDayCallsCount = new global::System.Windows.Forms.NumericUpDown();
+            this.label205 = new global::System.Windows.Forms.Label();
+            this.nudMaxDaySmsCount = new global::System.Windows.Forms.NumericUpDown();
+            this.icbOperator = new global::ImageComboBox.ImageComboBox();
+            this.label30 = new global::System.Windows.Forms.Label();
+            this.groupBox3 = new global::System.Windows.Forms.GroupBox();
+            this.cbVisiblePassword = new global::System.Windows.Forms.CheckBox();
+            this.nudUID = new global::System.Windows.Forms.NumericUpDown();
+            this.label119 = new global::System.Windows.Forms.Label();
+            this.label118 = new global::System.Windows.Forms.Label();
+            this.tbSerialNumber = new global::System.Windows.Forms.TextBox();
+            this.label117 = new global::System.Windows.Forms.Label();
+            this.tbSwVersion = new global::System.Windows.Forms.TextBox();
+            this.label116 = new global::System.Windows.Forms.Label();
+            this.tbHwVersion = new global::System.Windows.Forms.TextBox();
+            this.label115 = new global::System.Windows.Forms.Label();
+            this.tbTerminalPass = new global::System.Windows.Forms.TextBox();
+            this.tbTerminalName = new global::System.Windows.Forms.TextBox();
+            this.label28 = new global::System.Windows.Forms.Label();
+            this.label27 = new global::System.Windows.Forms.Label();
+            this.tabPage9 = new global::System.Windows.Forms.TabPage();
+            this.tabRS = new global::System.Windows.Forms.TabControl();
+            this.tabPage18 = new global::System.Windows.Forms.TabPage();
+            this.groupBox101 = new global::System.Windows.Forms.GroupBox();
+            this.cbALARM_BUTTON_PIN = new global::System.Windows.Forms.ComboBox();
+            this.label389 = new global::System.Windows.Forms.Label();
+            this.groupBox14 = new global::System.Windows.Forms.GroupBox();
+            this.label203 = new global::System.Windows.Forms.Label();
+            this.nudSmoothPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.label71 = new global::System.Windows.Forms.Label();
+            this.groupBox18 = new global::System.Windows.Forms.GroupBox();
+            this.cbSmoothBaseSensor2 = new global::System.Windows.Forms.ComboBox();
+            this.label202 = new global::System.Windows.Forms.Label();
+            this.label201 = new global::System.Windows.Forms.Label();
+            this.label200 = new global::System.Windows.Forms.Label();
+            this.nudSmoothNominal2 = new global::System.Windows.Forms.NumericUpDown();
+            this.label61 = new global::System.Windows.Forms.Label();
+            this.label62 = new global::System.Windows.Forms.Label();
+            this.nudSmoothDeep2 = new global::System.Windows.Forms.NumericUpDown();
+            this.label63 = new global::System.Windows.Forms.Label();
+            this.nudPorogLow2 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPorogHi2 = new global::System.Windows.Forms.NumericUpDown();
+            this.label64 = new global::System.Windows.Forms.Label();
+            this.label70 = new global::System.Windows.Forms.Label();
+            this.groupBox17 = new global::System.Windows.Forms.GroupBox();
+            this.label199 = new global::System.Windows.Forms.Label();
+            this.cbSmoothBaseSensor1 = new global::System.Windows.Forms.ComboBox();
+            this.label198 = new global::System.Windows.Forms.Label();
+            this.label197 = new global::System.Windows.Forms.Label();
+            this.nudSmoothNominal1 = new global::System.Windows.Forms.NumericUpDown();
+            this.label60 = new global::System.Windows.Forms.Label();
+            this.label59 = new global::System.Windows.Forms.Label();
+            this.nudSmoothDeep1 = new global::System.Windows.Forms.NumericUpDown();
+            this.label57 = new global::System.Windows.Forms.Label();
+            this.nudPorogLow1 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPorogHi1 = new global::System.Windows.Forms.NumericUpDown();
+            this.label56 = new global::System.Windows.Forms.Label();
+            this.label58 = new global::System.Windows.Forms.Label();
+            this.table1 = new global::XPTable.Models.Table();
+            this.groupBox15 = new global::System.Windows.Forms.GroupBox();
+            this.cbOutPort4 = new global::System.Windows.Forms.ComboBox();
+            this.cbOutPort3 = new global::System.Windows.Forms.ComboBox();
+            this.cbOutPort2 = new global::System.Windows.Forms.ComboBox();
+            this.label472 = new global::System.Windows.Forms.Label();
+            this.cbOutPort1 = new global::System.Windows.Forms.ComboBox();
+            this.label65 = new global::System.Windows.Forms.Label();
+            this.label66 = new global::System.Windows.Forms.Label();
+            this.label67 = new global::System.Windows.Forms.Label();
+            this.tabPage19 = new global::System.Windows.Forms.TabPage();
+            this.gbCANJ1939MASK = new global::System.Windows.Forms.GroupBox();
+            this.cbActiveFilter10 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter9 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter8 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter7 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter6 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter5 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter4 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter3 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter2 = new global::System.Windows.Forms.CheckBox();
+            this.cbActiveFilter1 = new global::System.Windows.Forms.CheckBox();
+            this.label422 = new global::System.Windows.Forms.Label();
+            this.label421 = new global::System.Windows.Forms.Label();
+            this.tbCAN_MASK1 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK10 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK9 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK8 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK7 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK6 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK5 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK4 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK3 = new global::System.Windows.Forms.TextBox();
+            this.tbCAN_MASK2 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig10 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid10 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize10 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif10 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER10 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig9 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid9 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize9 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif9 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER9 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig8 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid8 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize8 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif8 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER8 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig7 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid7 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize7 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif7 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER7 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig6 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid6 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize6 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif6 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER6 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig5 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid5 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize5 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif5 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER5 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig4 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid4 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize4 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif4 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER4 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig3 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid3 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize3 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif3 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER3 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig2 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid2 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize2 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif2 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER2 = new global::System.Windows.Forms.TextBox();
+            this.cbCAN_SETTINGbig1 = new global::System.Windows.Forms.CheckBox();
+            this.nudCAN_SETTINGid1 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGsize1 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCAN_SETTINGdif1 = new global::System.Windows.Forms.NumericUpDown();
+            this.tbCAN_HEADER1 = new global::System.Windows.Forms.TextBox();
+            this.label410 = new global::System.Windows.Forms.Label();
+            this.label409 = new global::System.Windows.Forms.Label();
+            this.label408 = new global::System.Windows.Forms.Label();
+            this.label407 = new global::System.Windows.Forms.Label();
+            this.label405 = new global::System.Windows.Forms.Label();
+            this.label406 = new global::System.Windows.Forms.Label();
+            this.label404 = new global::System.Windows.Forms.Label();
+            this.label403 = new global::System.Windows.Forms.Label();
+            this.label402 = new global::System.Windows.Forms.Label();
+            this.label401 = new global::System.Windows.Forms.Label();
+            this.cbCAN_SPEED = new global::System.Windows.Forms.ComboBox();
+            this.label400 = new global::System.Windows.Forms.Label();
+            this.cbCAN_MOD = new global::System.Windows.Forms.ComboBox();
+            this.label399 = new global::System.Windows.Forms.Label();
+            this.gbCANJ1939 = new global::System.Windows.Forms.GroupBox();
+            this.label122 = new global::System.Windows.Forms.Label();
+            this.cbCANWeight = new global::System.Windows.Forms.CheckBox();
+            this.cbCANDistance = new global::System.Windows.Forms.CheckBox();
+            this.cbCANMotoHours = new global::System.Windows.Forms.CheckBox();
+            this.cbCANFuelLevel = new global::System.Windows.Forms.CheckBox();
+            this.cbCANFuelConsumpt = new global::System.Windows.Forms.CheckBox();
+            this.cbCANRpmAndSpeed = new global::System.Windows.Forms.CheckBox();
+            this.tabPage28 = new global::System.Windows.Forms.TabPage();
+            this.gbTempSensor = new global::System.Windows.Forms.GroupBox();
+            this.label398 = new global::System.Windows.Forms.Label();
+            this.tbFilter8 = new global::System.Windows.Forms.TextBox();
+            this.label397 = new global::System.Windows.Forms.Label();
+            this.tbFilter7 = new global::System.Windows.Forms.TextBox();
+            this.label396 = new global::System.Windows.Forms.Label();
+            this.tbFilter6 = new global::System.Windows.Forms.TextBox();
+            this.label395 = new global::System.Windows.Forms.Label();
+            this.tbFilter5 = new global::System.Windows.Forms.TextBox();
+            this.label392 = new global::System.Windows.Forms.Label();
+            this.tbFilter4 = new global::System.Windows.Forms.TextBox();
+            this.label391 = new global::System.Windows.Forms.Label();
+            this.tbFilter3 = new global::System.Windows.Forms.TextBox();
+            this.label390 = new global::System.Windows.Forms.Label();
+            this.tbFilter2 = new global::System.Windows.Forms.TextBox();
+            this.label387 = new global::System.Windows.Forms.Label();
+            this.tbFilter1 = new global::System.Windows.Forms.TextBox();
+            this.groupBox94 = new global::System.Windows.Forms.GroupBox();
+            this.cbCamMode3 = new global::System.Windows.Forms.CheckBox();
+            this.cbCamMode2 = new global::System.Windows.Forms.CheckBox();
+            this.cbCamMode1 = new global::System.Windows.Forms.ComboBox();
+            this.label308 = new global::System.Windows.Forms.Label();
+            this.label307 = new global::System.Windows.Forms.Label();
+            this.label305 = new global::System.Windows.Forms.Label();
+            this.label306 = new global::System.Windows.Forms.Label();
+            this.nudCam_Period = new global::System.Windows.Forms.NumericUpDown();
+            this.grRS232 = new global::System.Windows.Forms.GroupBox();
+            this.cbMode232 = new global::System.Windows.Forms.ComboBox();
+            this.label304 = new global::System.Windows.Forms.Label();
+            this.groupBox82 = new global::System.Windows.Forms.GroupBox();
+            this.label293 = new global::System.Windows.Forms.Label();
+            this.cbOnewire_Mask = new global::System.Windows.Forms.ComboBox();
+            this.groupBox78 = new global::System.Windows.Forms.GroupBox();
+            this.RS485SendTempCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.cbRS485Mode = new global::System.Windows.Forms.ComboBox();
+            this.label68 = new global::System.Windows.Forms.Label();
+            this.label279 = new global::System.Windows.Forms.Label();
+            this.cbRS2 = new global::System.Windows.Forms.CheckBox();
+            this.label275 = new global::System.Windows.Forms.Label();
+            this.cbRS3 = new global::System.Windows.Forms.CheckBox();
+            this.label274 = new global::System.Windows.Forms.Label();
+            this.cbRS4 = new global::System.Windows.Forms.CheckBox();
+            this.label273 = new global::System.Windows.Forms.Label();
+            this.cbRS5 = new global::System.Windows.Forms.CheckBox();
+            this.label272 = new global::System.Windows.Forms.Label();
+            this.cbRS6 = new global::System.Windows.Forms.CheckBox();
+            this.label271 = new global::System.Windows.Forms.Label();
+            this.cbRS8 = new global::System.Windows.Forms.CheckBox();
+            this.label270 = new global::System.Windows.Forms.Label();
+            this.cbRS7 = new global::System.Windows.Forms.CheckBox();
+            this.label269 = new global::System.Windows.Forms.Label();
+            this.cbRS1 = new global::System.Windows.Forms.CheckBox();
+            this.label268 = new global::System.Windows.Forms.Label();
+            this.BLETabPage = new global::System.Windows.Forms.TabPage();
+            this.cbBleTransmitRFID = new global::System.Windows.Forms.CheckBox();
+            this.cbBleEnabled = new global::System.Windows.Forms.CheckBox();
+            this.groupBox104 = new global::System.Windows.Forms.GroupBox();
+            this.label473 = new global::System.Windows.Forms.Label();
+            this.label474 = new global::System.Windows.Forms.Label();
+            this.label475 = new global::System.Windows.Forms.Label();
+            this.label476 = new global::System.Windows.Forms.Label();
+            this.label477 = new global::System.Windows.Forms.Label();
+            this.label478 = new global::System.Windows.Forms.Label();
+            this.label479 = new global::System.Windows.Forms.Label();
+            this.label480 = new global::System.Windows.Forms.Label();
+            this.bleMac8TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac7TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac6TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac5TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac4TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac3TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac2TextBox = new global::System.Windows.Forms.TextBox();
+            this.bleMac1TextBox = new global::System.Windows.Forms.TextBox();
+            this.label494 = new global::System.Windows.Forms.Label();
+            this.label492 = new global::System.Windows.Forms.Label();
+            this.label490 = new global::System.Windows.Forms.Label();
+            this.label488 = new global::System.Windows.Forms.Label();
+            this.label486 = new global::System.Windows.Forms.Label();
+            this.label484 = new global::System.Windows.Forms.Label();
+            this.label482 = new global::System.Windows.Forms.Label();
+            this.label424 = new global::System.Windows.Forms.Label();
+            this.label493 = new global::System.Windows.Forms.Label();
+            this.label491 = new global::System.Windows.Forms.Label();
+            this.label489 = new global::System.Windows.Forms.Label();
+            this.label487 = new global::System.Windows.Forms.Label();
+            this.label485 = new global::System.Windows.Forms.Label();
+            this.label483 = new global::System.Windows.Forms.Label();
+            this.label481 = new global::System.Windows.Forms.Label();
+            this.label411 = new global::System.Windows.Forms.Label();
+            this.bleType8ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType7ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType6ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType5ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType4ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType3ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType2ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.bleType1ComboBox = new global::System.Windows.Forms.ComboBox();
+            this.tabPage1 = new global::System.Windows.Forms.TabPage();
+            this.panel4 = new global::System.Windows.Forms.Panel();
+            this.tabControl2 = new global::System.Windows.Forms.TabControl();
+            this.tabPage10 = new global::System.Windows.Forms.TabPage();
+            this.groupBox2 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox95 = new global::System.Windows.Forms.GroupBox();
+            this.EraWorkWithoutAddFunctionCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.cbSWITCH_OUTPUT_PIN = new global::System.Windows.Forms.ComboBox();
+            this.label312 = new global::System.Windows.Forms.Label();
+            this.cbMUTE_OUTPUT_PIN = new global::System.Windows.Forms.ComboBox();
+            this.label311 = new global::System.Windows.Forms.Label();
+            this.cbADD_BUTTON_PIN = new global::System.Windows.Forms.ComboBox();
+            this.cbERA_BUTTON_PIN = new global::System.Windows.Forms.ComboBox();
+            this.label309 = new global::System.Windows.Forms.Label();
+            this.label310 = new global::System.Windows.Forms.Label();
+            this.groupBox64 = new global::System.Windows.Forms.GroupBox();
+            this.label204 = new global::System.Windows.Forms.Label();
+            this.label133 = new global::System.Windows.Forms.Label();
+            this.label82 = new global::System.Windows.Forms.Label();
+            this.nudDeregistrationTime = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox48 = new global::System.Windows.Forms.GroupBox();
+            this.lbBlackList = new global::System.Windows.Forms.ListBox();
+            this.btAdd = new global::System.Windows.Forms.Button();
+            this.btDel = new global::System.Windows.Forms.Button();
+            this.groupBox24 = new global::System.Windows.Forms.GroupBox();
+            this.cbTEST_BIT_ON = new global::System.Windows.Forms.CheckBox();
+            this.cbEcallBitsOn = new global::System.Windows.Forms.CheckBox();
+            this.label106 = new global::System.Windows.Forms.Label();
+            this.cboxPortECall = new global::System.Windows.Forms.ComboBox();
+            this.label76 = new global::System.Windows.Forms.Label();
+            this.nudDurationPush = new global::System.Windows.Forms.NumericUpDown();
+            this.label18 = new global::System.Windows.Forms.Label();
+            this.groupBox23 = new global::System.Windows.Forms.GroupBox();
+            this.label134 = new global::System.Windows.Forms.Label();
+            this.label129 = new global::System.Windows.Forms.Label();
+            this.label77 = new global::System.Windows.Forms.Label();
+            this.nutCCFT = new global::System.Windows.Forms.NumericUpDown();
+            this.label185 = new global::System.Windows.Forms.Label();
+            this.label72 = new global::System.Windows.Forms.Label();
+            this.nudDurarationECall = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox22 = new global::System.Windows.Forms.GroupBox();
+            this.cbeCallGSM = new global::System.Windows.Forms.CheckBox();
+            this.cbECallStop = new global::System.Windows.Forms.CheckBox();
+            this.cbECall = new global::System.Windows.Forms.CheckBox();
+            this.groupBox21 = new global::System.Windows.Forms.GroupBox();
+            this.label26 = new global::System.Windows.Forms.Label();
+            this.nudAutoNumberTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label75 = new global::System.Windows.Forms.Label();
+            this.groupBox20 = new global::System.Windows.Forms.GroupBox();
+            this.EraRedialTryCountlabel = new global::System.Windows.Forms.Label();
+            this.EraRedialTryCountNumericUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.label74 = new global::System.Windows.Forms.Label();
+            this.label73 = new global::System.Windows.Forms.Label();
+            this.nudDialAttationManual = new global::System.Windows.Forms.NumericUpDown();
+            this.nudDialAttationAuto = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox19 = new global::System.Windows.Forms.GroupBox();
+            this.cbROLLOVER_DETECTION_ON = new global::System.Windows.Forms.CheckBox();
+            this.cbExp = new global::System.Windows.Forms.CheckBox();
+            this.cbAccident = new global::System.Windows.Forms.CheckBox();
+            this.tabPage8 = new global::System.Windows.Forms.TabPage();
+            this.groupBox100 = new global::System.Windows.Forms.GroupBox();
+            this.nudCALIBRATION_G_FORCE = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCALIBRATION_YAW_ANGLE = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCALIBRATION_PITCH_ANGLE = new global::System.Windows.Forms.NumericUpDown();
+            this.label381 = new global::System.Windows.Forms.Label();
+            this.label385 = new global::System.Windows.Forms.Label();
+            this.label386 = new global::System.Windows.Forms.Label();
+            this.label379 = new global::System.Windows.Forms.Label();
+            this.label380 = new global::System.Windows.Forms.Label();
+            this.button13 = new global::System.Windows.Forms.Button();
+            this.label382 = new global::System.Windows.Forms.Label();
+            this.label383 = new global::System.Windows.Forms.Label();
+            this.nudCALIBRATION_ROLL_ANGLE = new global::System.Windows.Forms.NumericUpDown();
+            this.label384 = new global::System.Windows.Forms.Label();
+            this.groupBox96 = new global::System.Windows.Forms.GroupBox();
+            this.button12 = new global::System.Windows.Forms.Button();
+            this.nudACC_ALFA = new global::System.Windows.Forms.NumericUpDown();
+            this.label376 = new global::System.Windows.Forms.Label();
+            this.nudG_FORCE_TOLERANCE = new global::System.Windows.Forms.NumericUpDown();
+            this.label377 = new global::System.Windows.Forms.Label();
+            this.label372 = new global::System.Windows.Forms.Label();
+            this.label373 = new global::System.Windows.Forms.Label();
+            this.label374 = new global::System.Windows.Forms.Label();
+            this.nudROLL_CRITICAL_ANGLE = new global::System.Windows.Forms.NumericUpDown();
+            this.nudROLL_CRITICAL_ANGLE_TIME = new global::System.Windows.Forms.NumericUpDown();
+            this.label375 = new global::System.Windows.Forms.Label();
+            this.groupBox98 = new global::System.Windows.Forms.GroupBox();
+            this.label347 = new global::System.Windows.Forms.Label();
+            this.nudASI15_TRESHOLD = new global::System.Windows.Forms.NumericUpDown();
+            this.label349 = new global::System.Windows.Forms.Label();
+            this.groupBox29 = new global::System.Windows.Forms.GroupBox();
+            this.label139 = new global::System.Windows.Forms.Label();
+            this.label138 = new global::System.Windows.Forms.Label();
+            this.nudCrashPreRecordTime = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCrashPreRecordResolution = new global::System.Windows.Forms.NumericUpDown();
+            this.label88 = new global::System.Windows.Forms.Label();
+            this.label89 = new global::System.Windows.Forms.Label();
+            this.groupBox30 = new global::System.Windows.Forms.GroupBox();
+            this.label137 = new global::System.Windows.Forms.Label();
+            this.label136 = new global::System.Windows.Forms.Label();
+            this.label86 = new global::System.Windows.Forms.Label();
+            this.nudCrashRecordTime = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCrashRecordResolution = new global::System.Windows.Forms.NumericUpDown();
+            this.label87 = new global::System.Windows.Forms.Label();
+            this.tabPage2 = new global::System.Windows.Forms.TabPage();
+            this.groupBox102 = new global::System.Windows.Forms.GroupBox();
+            this.cbMSD_VERSION = new global::System.Windows.Forms.ComboBox();
+            this.label388 = new global::System.Windows.Forms.Label();
+            this.cbEcallPushModeOn = new global::System.Windows.Forms.CheckBox();
+            this.groupBox1 = new global::System.Windows.Forms.GroupBox();
+            this.cbCAN_DATA_MASK8 = new global::System.Windows.Forms.CheckBox();
+            this.groupBox99 = new global::System.Windows.Forms.GroupBox();
+            this.cbVehiclePropusion64 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion32 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion16 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion8 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion4 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion2 = new global::System.Windows.Forms.CheckBox();
+            this.cbVehiclePropusion1 = new global::System.Windows.Forms.CheckBox();
+            this.tableLayoutPanel1 = new global::System.Windows.Forms.TableLayoutPanel();
+            this.label23 = new global::System.Windows.Forms.Label();
+            this.label25 = new global::System.Windows.Forms.Label();
+            this.mtbVIN = new global::System.Windows.Forms.MaskedTextBox();
+            this.cboxVehicleType = new global::System.Windows.Forms.ComboBox();
+            this.groupBox26 = new global::System.Windows.Forms.GroupBox();
+            this.cbCONFIG_FLAGS_10 = new global::System.Windows.Forms.CheckBox();
+            this.label132 = new global::System.Windows.Forms.Label();
+            this.nudMaxTransmissionTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label81 = new global::System.Windows.Forms.Label();
+            this.groupBox25 = new global::System.Windows.Forms.GroupBox();
+            this.label131 = new global::System.Windows.Forms.Label();
+            this.label130 = new global::System.Windows.Forms.Label();
+            this.label128 = new global::System.Windows.Forms.Label();
+            this.nudDurationMsg = new global::System.Windows.Forms.NumericUpDown();
+            this.nudInvintationDuration = new global::System.Windows.Forms.NumericUpDown();
+            this.label78 = new global::System.Windows.Forms.Label();
+            this.nudPeriodAlAck = new global::System.Windows.Forms.NumericUpDown();
+            this.label79 = new global::System.Windows.Forms.Label();
+            this.label80 = new global::System.Windows.Forms.Label();
+            this.tabPage12 = new global::System.Windows.Forms.TabPage();
+            this.groupBox59 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox46 = new global::System.Windows.Forms.GroupBox();
+            this.button2 = new global::System.Windows.Forms.Button();
+            this.button3 = new global::System.Windows.Forms.Button();
+            this.lbWhiteList = new global::System.Windows.Forms.ListBox();
+            this.cbWhiteList = new global::System.Windows.Forms.CheckBox();
+            this.groupBox11 = new global::System.Windows.Forms.GroupBox();
+            this.nudTimeWaitMessageAT = new global::System.Windows.Forms.NumericUpDown();
+            this.label152 = new global::System.Windows.Forms.Label();
+            this.label150 = new global::System.Windows.Forms.Label();
+            this.nudReconnect = new global::System.Windows.Forms.NumericUpDown();
+            this.label148 = new global::System.Windows.Forms.Label();
+            this.nudRepeat = new global::System.Windows.Forms.NumericUpDown();
+            this.label149 = new global::System.Windows.Forms.Label();
+            this.nudTimeWaitingEgts = new global::System.Windows.Forms.NumericUpDown();
+            this.label146 = new global::System.Windows.Forms.Label();
+            this.label147 = new global::System.Windows.Forms.Label();
+            this.label145 = new global::System.Windows.Forms.Label();
+            this.tbEgtsServer = new global::System.Windows.Forms.TextBox();
+            this.groupBox28 = new global::System.Windows.Forms.GroupBox();
+            this.label83 = new global::System.Windows.Forms.Label();
+            this.tbSmsMnd = new global::System.Windows.Forms.TextBox();
+            this.groupBox27 = new global::System.Windows.Forms.GroupBox();
+            this.label193 = new global::System.Windows.Forms.Label();
+            this.nudTransmitAttempts = new global::System.Windows.Forms.NumericUpDown();
+            this.label85 = new global::System.Windows.Forms.Label();
+            this.nudTransmitInterval = new global::System.Windows.Forms.NumericUpDown();
+            this.label84 = new global::System.Windows.Forms.Label();
+            this.tabPage17 = new global::System.Windows.Forms.TabPage();
+            this.groupBox63 = new global::System.Windows.Forms.GroupBox();
+            this.label111 = new global::System.Windows.Forms.Label();
+            this.label135 = new global::System.Windows.Forms.Label();
+            this.label14 = new global::System.Windows.Forms.Label();
+            this.nudEraPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox43 = new global::System.Windows.Forms.GroupBox();
+            this.label54 = new global::System.Windows.Forms.Label();
+            this.cboxMode = new global::System.Windows.Forms.ComboBox();
+            this.nudGarageModeEndDistance = new global::System.Windows.Forms.NumericUpDown();
+            this.label19 = new global::System.Windows.Forms.Label();
+            this.label33 = new global::System.Windows.Forms.Label();
+            this.groupBox44 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox65 = new global::System.Windows.Forms.GroupBox();
+            this.cbCONFIG_FLAGS_11 = new global::System.Windows.Forms.CheckBox();
+            this.cbCONFIG_FLAGS_9 = new global::System.Windows.Forms.CheckBox();
+            this.cbCONFIG_FLAGS_8 = new global::System.Windows.Forms.CheckBox();
+            this.cbCONFIG_FLAGS_7 = new global::System.Windows.Forms.CheckBox();
+            this.cbCONFIG_FLAGS_6 = new global::System.Windows.Forms.CheckBox();
+            this.groupBox54 = new global::System.Windows.Forms.GroupBox();
+            this.tbTestPhone = new global::System.Windows.Forms.TextBox();
+            this.label16 = new global::System.Windows.Forms.Label();
+            this.groupBox50 = new global::System.Windows.Forms.GroupBox();
+            this.nudRegistrationTimeout = new global::System.Windows.Forms.NumericUpDown();
+            this.label46 = new global::System.Windows.Forms.Label();
+            this.label186 = new global::System.Windows.Forms.Label();
+            this.label51 = new global::System.Windows.Forms.Label();
+            this.groupBox45 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox53 = new global::System.Windows.Forms.GroupBox();
+            this.nudSelftestInterval = new global::System.Windows.Forms.NumericUpDown();
+            this.label48 = new global::System.Windows.Forms.Label();
+            this.label101 = new global::System.Windows.Forms.Label();
+            this.groupBox51 = new global::System.Windows.Forms.GroupBox();
+            this.label47 = new global::System.Windows.Forms.Label();
+            this.nudModeEndDistance = new global::System.Windows.Forms.NumericUpDown();
+            this.label50 = new global::System.Windows.Forms.Label();
+            this.groupBox52 = new global::System.Windows.Forms.GroupBox();
+            this.label188 = new global::System.Windows.Forms.Label();
+            this.nudRegistrationTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label49 = new global::System.Windows.Forms.Label();
+            this.label53 = new global::System.Windows.Forms.Label();
+            this.groupBox49 = new global::System.Windows.Forms.GroupBox();
+            this.nudRegistrationPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.label187 = new global::System.Windows.Forms.Label();
+            this.label52 = new global::System.Windows.Forms.Label();
+            this.label40 = new global::System.Windows.Forms.Label();
+            this.tabPage14 = new global::System.Windows.Forms.TabPage();
+            this.groupBox97 = new global::System.Windows.Forms.GroupBox();
+            this.label341 = new global::System.Windows.Forms.Label();
+            this.label344 = new global::System.Windows.Forms.Label();
+            this.nudIGNITION_OFF_TIME1 = new global::System.Windows.Forms.NumericUpDown();
+            this.label345 = new global::System.Windows.Forms.Label();
+            this.label346 = new global::System.Windows.Forms.Label();
+            this.nudIGNITION_OFF_TIME2 = new global::System.Windows.Forms.NumericUpDown();
+            this.label342 = new global::System.Windows.Forms.Label();
+            this.label343 = new global::System.Windows.Forms.Label();
+            this.groupBox32 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox58 = new global::System.Windows.Forms.GroupBox();
+            this.label192 = new global::System.Windows.Forms.Label();
+            this.nudRadioUnmuteDelay = new global::System.Windows.Forms.NumericUpDown();
+            this.label143 = new global::System.Windows.Forms.Label();
+            this.label94 = new global::System.Windows.Forms.Label();
+            this.groupBox57 = new global::System.Windows.Forms.GroupBox();
+            this.label191 = new global::System.Windows.Forms.Label();
+            this.nudRadioMuteDelay = new global::System.Windows.Forms.NumericUpDown();
+            this.label142 = new global::System.Windows.Forms.Label();
+            this.label93 = new global::System.Windows.Forms.Label();
+            this.groupBox31 = new global::System.Windows.Forms.GroupBox();
+            this.cbP90 = new global::System.Windows.Forms.CheckBox();
+            this.cbGlonassOnly = new global::System.Windows.Forms.CheckBox();
+            this.cboxGnss = new global::System.Windows.Forms.ComboBox();
+            this.label141 = new global::System.Windows.Forms.Label();
+            this.nudGnssMinElevation = new global::System.Windows.Forms.NumericUpDown();
+            this.label91 = new global::System.Windows.Forms.Label();
+            this.label189 = new global::System.Windows.Forms.Label();
+            this.label190 = new global::System.Windows.Forms.Label();
+            this.label92 = new global::System.Windows.Forms.Label();
+            this.nudGnssPowerOffTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label140 = new global::System.Windows.Forms.Label();
+            this.label90 = new global::System.Windows.Forms.Label();
+            this.panel5 = new global::System.Windows.Forms.Panel();
+            this.tabPage25 = new global::System.Windows.Forms.TabPage();
+            this.groupBox13 = new global::System.Windows.Forms.GroupBox();
+            this.nudNoIgnitionTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label161 = new global::System.Windows.Forms.Label();
+            this.label162 = new global::System.Windows.Forms.Label();
+            this.nudNoIgnitionZ = new global::System.Windows.Forms.NumericUpDown();
+            this.label163 = new global::System.Windows.Forms.Label();
+            this.label164 = new global::System.Windows.Forms.Label();
+            this.nudNoIgnitionY = new global::System.Windows.Forms.NumericUpDown();
+            this.label165 = new global::System.Windows.Forms.Label();
+            this.label166 = new global::System.Windows.Forms.Label();
+            this.nudNoIgnitionX = new global::System.Windows.Forms.NumericUpDown();
+            this.label167 = new global::System.Windows.Forms.Label();
+            this.label168 = new global::System.Windows.Forms.Label();
+            this.groupBox12 = new global::System.Windows.Forms.GroupBox();
+            this.button9 = new global::System.Windows.Forms.Button();
+            this.cbDriveStyleOn = new global::System.Windows.Forms.CheckBox();
+            this.nudIgnitionTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label159 = new global::System.Windows.Forms.Label();
+            this.label160 = new global::System.Windows.Forms.Label();
+            this.nudIgnitionZ = new global::System.Windows.Forms.NumericUpDown();
+            this.label157 = new global::System.Windows.Forms.Label();
+            this.label158 = new global::System.Windows.Forms.Label();
+            this.nudIgnitionY = new global::System.Windows.Forms.NumericUpDown();
+            this.label155 = new global::System.Windows.Forms.Label();
+            this.label156 = new global::System.Windows.Forms.Label();
+            this.nudIgnitionX = new global::System.Windows.Forms.NumericUpDown();
+            this.label153 = new global::System.Windows.Forms.Label();
+            this.label154 = new global::System.Windows.Forms.Label();
+            this.tabPage6 = new global::System.Windows.Forms.TabPage();
+            this.panel15 = new global::System.Windows.Forms.Panel();
+            this.groupBox90 = new global::System.Windows.Forms.GroupBox();
+            this.cbConfig_Flags = new global::System.Windows.Forms.CheckBox();
+            this.groupBox89 = new global::System.Windows.Forms.GroupBox();
+            this.nudAcc_Move_End_Time = new global::System.Windows.Forms.NumericUpDown();
+            this.label297 = new global::System.Windows.Forms.Label();
+            this.label298 = new global::System.Windows.Forms.Label();
+            this.nudAcc_Move_Start_Time_Value = new global::System.Windows.Forms.NumericUpDown();
+            this.label295 = new global::System.Windows.Forms.Label();
+            this.label296 = new global::System.Windows.Forms.Label();
+            this.nudAcc_Move_Start_Xyz_Value = new global::System.Windows.Forms.NumericUpDown();
+            this.label301 = new global::System.Windows.Forms.Label();
+            this.label302 = new global::System.Windows.Forms.Label();
+            this.groupBox83 = new global::System.Windows.Forms.GroupBox();
+            this.label285 = new global::System.Windows.Forms.Label();
+            this.cbParkingDetectionMode = new global::System.Windows.Forms.ComboBox();
+            this.cbMonitoringOn = new global::System.Windows.Forms.CheckBox();
+            this.groupBox9 = new global::System.Windows.Forms.GroupBox();
+            this.cbTCP = new global::System.Windows.Forms.CheckBox();
+            this.groupBox8 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox84 = new global::System.Windows.Forms.GroupBox();
+            this.cbRoamingParking = new global::System.Windows.Forms.CheckBox();
+            this.label184 = new global::System.Windows.Forms.Label();
+            this.label17 = new global::System.Windows.Forms.Label();
+            this.nudRoamingParking = new global::System.Windows.Forms.NumericUpDown();
+            this.label183 = new global::System.Windows.Forms.Label();
+            this.label182 = new global::System.Windows.Forms.Label();
+            this.label181 = new global::System.Windows.Forms.Label();
+            this.cbRoamingBB = new global::System.Windows.Forms.CheckBox();
+            this.nudRoamingDistance = new global::System.Windows.Forms.NumericUpDown();
+            this.nudRoamingAngle = new global::System.Windows.Forms.NumericUpDown();
+            this.nudRoamingPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.label20 = new global::System.Windows.Forms.Label();
+            this.label22 = new global::System.Windows.Forms.Label();
+            this.label24 = new global::System.Windows.Forms.Label();
+            this.groupBox7 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox85 = new global::System.Windows.Forms.GroupBox();
+            this.cbHomeParking = new global::System.Windows.Forms.CheckBox();
+            this.label180 = new global::System.Windows.Forms.Label();
+            this.label15 = new global::System.Windows.Forms.Label();
+            this.nudHomeParking = new global::System.Windows.Forms.NumericUpDown();
+            this.checkBTrans = new global::System.Windows.Forms.CheckBox();
+            this.label179 = new global::System.Windows.Forms.Label();
+            this.label178 = new global::System.Windows.Forms.Label();
+            this.label177 = new global::System.Windows.Forms.Label();
+            this.nudHomeDistance = new global::System.Windows.Forms.NumericUpDown();
+            this.nudHomeAngle = new global::System.Windows.Forms.NumericUpDown();
+            this.nudHomePeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.label13 = new global::System.Windows.Forms.Label();
+            this.label38 = new global::System.Windows.Forms.Label();
+            this.label39 = new global::System.Windows.Forms.Label();
+            this.groupBox6 = new global::System.Windows.Forms.GroupBox();
+            this.comboBox2 = new global::System.Windows.Forms.ComboBox();
+            this.label303 = new global::System.Windows.Forms.Label();
+            this.nudSecondPort = new global::System.Windows.Forms.NumericUpDown();
+            this.checkbSecServ = new global::System.Windows.Forms.CheckBox();
+            this.tbSecondUrl = new global::System.Windows.Forms.TextBox();
+            this.label36 = new global::System.Windows.Forms.Label();
+            this.label37 = new global::System.Windows.Forms.Label();
+            this.cbRoaming = new global::System.Windows.Forms.CheckBox();
+            this.groupBox5 = new global::System.Windows.Forms.GroupBox();
+            this.checkbMainServ = new global::System.Windows.Forms.CheckBox();
+            this.nudMainPort = new global::System.Windows.Forms.NumericUpDown();
+            this.tbMainUrl = new global::System.Windows.Forms.TextBox();
+            this.label34 = new global::System.Windows.Forms.Label();
+            this.label35 = new global::System.Windows.Forms.Label();
+            this.tabPage7 = new global::System.Windows.Forms.TabPage();
+            this.gbAdvansedAudio = new global::System.Windows.Forms.GroupBox();
+            this.nudMISC2_SETTINGS = new global::System.Windows.Forms.NumericUpDown();
+            this.tbAHSX_SNFI_EX = new global::System.Windows.Forms.TextBox();
+            this.label369 = new global::System.Windows.Forms.Label();
+            this.nudSPK_PARAM2 = new global::System.Windows.Forms.NumericUpDown();
+            this.label393 = new global::System.Windows.Forms.Label();
+            this.label394 = new global::System.Windows.Forms.Label();
+            this.gbValueSound = new global::System.Windows.Forms.GroupBox();
+            this.nudCMD_SET_SPK = new global::System.Windows.Forms.NumericUpDown();
+            this.nudCMD_SET_MIC = new global::System.Windows.Forms.NumericUpDown();
+            this.label315 = new global::System.Windows.Forms.Label();
+            this.label330 = new global::System.Windows.Forms.Label();
+            this.label331 = new global::System.Windows.Forms.Label();
+            this.label332 = new global::System.Windows.Forms.Label();
+            this.label333 = new global::System.Windows.Forms.Label();
+            this.label334 = new global::System.Windows.Forms.Label();
+            this.label335 = new global::System.Windows.Forms.Label();
+            this.label336 = new global::System.Windows.Forms.Label();
+            this.label337 = new global::System.Windows.Forms.Label();
+            this.label338 = new global::System.Windows.Forms.Label();
+            this.label339 = new global::System.Windows.Forms.Label();
+            this.btnReadSound = new global::System.Windows.Forms.Button();
+            this.label340 = new global::System.Windows.Forms.Label();
+            this.label328 = new global::System.Windows.Forms.Label();
+            this.label329 = new global::System.Windows.Forms.Label();
+            this.label326 = new global::System.Windows.Forms.Label();
+            this.label327 = new global::System.Windows.Forms.Label();
+            this.label324 = new global::System.Windows.Forms.Label();
+            this.label325 = new global::System.Windows.Forms.Label();
+            this.label317 = new global::System.Windows.Forms.Label();
+            this.label323 = new global::System.Windows.Forms.Label();
+            this.label316 = new global::System.Windows.Forms.Label();
+            this.label314 = new global::System.Windows.Forms.Label();
+            this.label313 = new global::System.Windows.Forms.Label();
+            this.btnSendAmplification = new global::System.Windows.Forms.Button();
+            this.label151 = new global::System.Windows.Forms.Label();
+            this.trbCMD_SET_SPK = new global::System.Windows.Forms.TrackBar();
+            this.trbCMD_SET_MIC = new global::System.Windows.Forms.TrackBar();
+            this.cbCMD_SET_MIC = new global::System.Windows.Forms.CheckBox();
+            this.groupBox16 = new global::System.Windows.Forms.GroupBox();
+            this.cbAuto_Receiving_Call = new global::System.Windows.Forms.CheckBox();
+            this.cbDecVolumeButtonPin = new global::System.Windows.Forms.ComboBox();
+            this.cbRoumingSmsEnableFlag = new global::System.Windows.Forms.CheckBox();
+            this.cbIncVolumeButtonPin = new global::System.Windows.Forms.ComboBox();
+            this.cbRoumingCallEnableFlag = new global::System.Windows.Forms.CheckBox();
+            this.cbCallCompletionButtonPin = new global::System.Windows.Forms.ComboBox();
+            this.cbVoice = new global::System.Windows.Forms.CheckBox();
+            this.cbOutgoingCallButtonPin = new global::System.Windows.Forms.ComboBox();
+            this.label127 = new global::System.Windows.Forms.Label();
+            this.label125 = new global::System.Windows.Forms.Label();
+            this.label123 = new global::System.Windows.Forms.Label();
+            this.label69 = new global::System.Windows.Forms.Label();
+            this.groupBox10 = new global::System.Windows.Forms.GroupBox();
+            this.tbPhone5 = new global::System.Windows.Forms.TextBox();
+            this.label45 = new global::System.Windows.Forms.Label();
+            this.tbPhone4 = new global::System.Windows.Forms.TextBox();
+            this.label44 = new global::System.Windows.Forms.Label();
+            this.tbPhone3 = new global::System.Windows.Forms.TextBox();
+            this.label43 = new global::System.Windows.Forms.Label();
+            this.tbPhone2 = new global::System.Windows.Forms.TextBox();
+            this.label42 = new global::System.Windows.Forms.Label();
+            this.tbPhone1 = new global::System.Windows.Forms.TextBox();
+            this.label41 = new global::System.Windows.Forms.Label();
+            this.tabPage15 = new global::System.Windows.Forms.TabPage();
+            this.groupBox33 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox47 = new global::System.Windows.Forms.GroupBox();
+            this.nudMoveThresholdTime = new global::System.Windows.Forms.NumericUpDown();
+            this.label169 = new global::System.Windows.Forms.Label();
+            this.label170 = new global::System.Windows.Forms.Label();
+            this.nudMoveThresholdZ = new global::System.Windows.Forms.NumericUpDown();
+            this.label171 = new global::System.Windows.Forms.Label();
+            this.label172 = new global::System.Windows.Forms.Label();
+            this.nudMoveThresholdY = new global::System.Windows.Forms.NumericUpDown();
+            this.label173 = new global::System.Windows.Forms.Label();
+            this.label174 = new global::System.Windows.Forms.Label();
+            this.nudMoveThresholdX = new global::System.Windows.Forms.NumericUpDown();
+            this.label175 = new global::System.Windows.Forms.Label();
+            this.label176 = new global::System.Windows.Forms.Label();
+            this.groupBox35 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox62 = new global::System.Windows.Forms.GroupBox();
+            this.label196 = new global::System.Windows.Forms.Label();
+            this.label100 = new global::System.Windows.Forms.Label();
+            this.label105 = new global::System.Windows.Forms.Label();
+            this.nudHuntingOffTime = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox61 = new global::System.Windows.Forms.GroupBox();
+            this.label195 = new global::System.Windows.Forms.Label();
+            this.label98 = new global::System.Windows.Forms.Label();
+            this.label104 = new global::System.Windows.Forms.Label();
+            this.nudHuntingSmsSendPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox60 = new global::System.Windows.Forms.GroupBox();
+            this.label194 = new global::System.Windows.Forms.Label();
+            this.label99 = new global::System.Windows.Forms.Label();
+            this.label97 = new global::System.Windows.Forms.Label();
+            this.nudHuntingGprsSendPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox34 = new global::System.Windows.Forms.GroupBox();
+            this.label103 = new global::System.Windows.Forms.Label();
+            this.label96 = new global::System.Windows.Forms.Label();
+            this.nudAlarmSystemPin = new global::System.Windows.Forms.NumericUpDown();
+            this.label102 = new global::System.Windows.Forms.Label();
+            this.nudAlarmButtonPin = new global::System.Windows.Forms.NumericUpDown();
+            this.label95 = new global::System.Windows.Forms.Label();
+            this.tabPage29 = new global::System.Windows.Forms.TabPage();
+            this.groupBox66 = new global::System.Windows.Forms.GroupBox();
+            this.label378 = new global::System.Windows.Forms.Label();
+            this.label371 = new global::System.Windows.Forms.Label();
+            this.label370 = new global::System.Windows.Forms.Label();
+            this.groupBox56 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox55 = new global::System.Windows.Forms.GroupBox();
+            this.lOrient = new global::System.Windows.Forms.Label();
+            this.pbOrientation = new global::System.Windows.Forms.PictureBox();
+            this.button11 = new global::System.Windows.Forms.Button();
+            this.button10 = new global::System.Windows.Forms.Button();
+            this.tabPage16 = new global::System.Windows.Forms.TabPage();
+            this.cbPowerMode = new global::System.Windows.Forms.ComboBox();
+            this.label267 = new global::System.Windows.Forms.Label();
+            this.groupBox36 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox40 = new global::System.Windows.Forms.GroupBox();
+            this.label55 = new global::System.Windows.Forms.Label();
+            this.label110 = new global::System.Windows.Forms.Label();
+            this.nudPowerNormal = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox37 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox38 = new global::System.Windows.Forms.GroupBox();
+            this.cbPowerPhone1 = new global::System.Windows.Forms.CheckBox();
+            this.cbPowerPhone5 = new global::System.Windows.Forms.CheckBox();
+            this.cbPowerPhone2 = new global::System.Windows.Forms.CheckBox();
+            this.cbPowerPhone4 = new global::System.Windows.Forms.CheckBox();
+            this.cbPowerPhone3 = new global::System.Windows.Forms.CheckBox();
+            this.cbPowerSendMsg = new global::System.Windows.Forms.CheckBox();
+            this.label109 = new global::System.Windows.Forms.Label();
+            this.label108 = new global::System.Windows.Forms.Label();
+            this.nudPowerCritical = new global::System.Windows.Forms.NumericUpDown();
+            this.groupBox39 = new global::System.Windows.Forms.GroupBox();
+            this.cbCharge = new global::System.Windows.Forms.CheckBox();
+            this.cbHeating = new global::System.Windows.Forms.CheckBox();
+            this.groupBox41 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox42 = new global::System.Windows.Forms.GroupBox();
+            this.cbBatPhone1 = new global::System.Windows.Forms.CheckBox();
+            this.cbBatPhone5 = new global::System.Windows.Forms.CheckBox();
+            this.cbBatPhone2 = new global::System.Windows.Forms.CheckBox();
+            this.cbBatPhone4 = new global::System.Windows.Forms.CheckBox();
+            this.cbBatPhone3 = new global::System.Windows.Forms.CheckBox();
+            this.cbBatSendMsg = new global::System.Windows.Forms.CheckBox();
+            this.label113 = new global::System.Windows.Forms.Label();
+            this.label114 = new global::System.Windows.Forms.Label();
+            this.nudBatCritical = new global::System.Windows.Forms.NumericUpDown();
+            this.label107 = new global::System.Windows.Forms.Label();
+            this.label112 = new global::System.Windows.Forms.Label();
+            this.nudBatNormal = new global::System.Windows.Forms.NumericUpDown();
+            this.tabPage3 = new global::System.Windows.Forms.TabPage();
+            this.panel10 = new global::System.Windows.Forms.Panel();
+            this.panel13 = new global::System.Windows.Forms.Panel();
+            this.tParamGrid = new global::XPTable.Models.Table();
+            this.panel12 = new global::System.Windows.Forms.Panel();
+            this.panel11 = new global::System.Windows.Forms.Panel();
+            this.btSaveParam = new global::System.Windows.Forms.Button();
+            this.btStop = new global::System.Windows.Forms.Button();
+            this.button6 = new global::System.Windows.Forms.Button();
+            this.lClassParam = new global::System.Windows.Forms.Label();
+            this.comboBox1 = new global::System.Windows.Forms.ComboBox();
+            this.tabPage4 = new global::System.Windows.Forms.TabPage();
+            this.panel1 = new global::System.Windows.Forms.Panel();
+            this.DbgStateRefreshButton = new global::System.Windows.Forms.Button();
+            this.panel3 = new global::System.Windows.Forms.Panel();
+            this.nudPeriod = new global::System.Windows.Forms.NumericUpDown();
+            this.label12 = new global::System.Windows.Forms.Label();
+            this.label11 = new global::System.Windows.Forms.Label();
+            this.nudIteration = new global::System.Windows.Forms.NumericUpDown();
+            this.btSave = new global::System.Windows.Forms.Button();
+            this.BadLabel = new global::System.Windows.Forms.Label();
+            this.label10 = new global::System.Windows.Forms.Label();
+            this.RecWritedLabel = new global::System.Windows.Forms.Label();
+            this.RecCount = new global::System.Windows.Forms.NumericUpDown();
+            this.RecSize = new global::System.Windows.Forms.NumericUpDown();
+            this.label8 = new global::System.Windows.Forms.Label();
+            this.label9 = new global::System.Windows.Forms.Label();
+            this.bt = new global::System.Windows.Forms.Button();
+            this.TERMINAL_NAME = new global::System.Windows.Forms.Label();
+            this.textBox1 = new global::System.Windows.Forms.TextBox();
+            this.ComPortSelector = new global::System.Windows.Forms.ComboBox();
+            this.TaskList = new global::System.Windows.Forms.ComboBox();
+            this.DebugLevelList = new global::System.Windows.Forms.ComboBox();
+            this.DebugVerLabel = new global::System.Windows.Forms.Label();
+            this.SendCANButton = new global::System.Windows.Forms.Button();
+            this.SendLLSButton = new global::System.Windows.Forms.Button();
+            this.label7 = new global::System.Windows.Forms.Label();
+            this.UDPPort = new global::System.Windows.Forms.NumericUpDown();
+            this.ConfigButton = new global::System.Windows.Forms.Button();
+            this.label6 = new global::System.Windows.Forms.Label();
+            this.button1 = new global::System.Windows.Forms.Button();
+            this.label5 = new global::System.Windows.Forms.Label();
+            this.SaveToHistoryEnabled = new global::System.Windows.Forms.CheckBox();
+            this.label3 = new global::System.Windows.Forms.Label();
+            this.DebugIfBox = new global::System.Windows.Forms.ComboBox();
+            this.BadLengthErrLabel = new global::System.Windows.Forms.Label();
+            this.label2 = new global::System.Windows.Forms.Label();
+            this.AddTaskButton = new global::System.Windows.Forms.Button();
+            this.OverflowErrLabel = new global::System.Windows.Forms.Label();
+            this.SetDebugIfButton = new global::System.Windows.Forms.Button();
+            this.label4 = new global::System.Windows.Forms.Label();
+            this.label1 = new global::System.Windows.Forms.Label();
+            this.AllPacketsCountLabel = new global::System.Windows.Forms.Label();
+            this.CRCErrCLabel = new global::System.Windows.Forms.Label();
+            this.ASCII_Input_Button = new global::System.Windows.Forms.Button();
+            this.DebugTaskList = new global::System.Windows.Forms.ListBox();
+            this.TaskFiltr = new global::System.Windows.Forms.ComboBox();
+            this.panel2 = new global::System.Windows.Forms.Panel();
+            this.DebugMsgTable = new global::XPTable.Models.Table();
+            this.UpdatePortList = new global::System.Windows.Forms.Button();
+            this.tabPage11 = new global::System.Windows.Forms.TabPage();
+            this.groupBox103 = new global::System.Windows.Forms.GroupBox();
+            this.groupBox81 = new global::System.Windows.Forms.GroupBox();
+            this.label283 = new global::System.Windows.Forms.Label();
+            this.label284 = new global::System.Windows.Forms.Label();
+            this.onewirehex_textBox = new global::System.Windows.Forms.TextBox();
+            this.onewiredec_textBox = new global::System.Windows.Forms.TextBox();
+            this.groupBox92 = new global::System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel7 = new global::System.Windows.Forms.TableLayoutPanel();
+            this.label222 = new global::System.Windows.Forms.Label();
+            this.tbTherm1 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm3 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm4 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm2 = new global::System.Windows.Forms.TextBox();
+            this.label233 = new global::System.Windows.Forms.Label();
+            this.label237 = new global::System.Windows.Forms.Label();
+            this.label416 = new global::System.Windows.Forms.Label();
+            this.label417 = new global::System.Windows.Forms.Label();
+            this.label419 = new global::System.Windows.Forms.Label();
+            this.label420 = new global::System.Windows.Forms.Label();
+            this.label423 = new global::System.Windows.Forms.Label();
+            this.tbTherm8 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm7 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm6 = new global::System.Windows.Forms.TextBox();
+            this.tbTherm5 = new global::System.Windows.Forms.TextBox();
+            this.groupBox71 = new global::System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel6 = new global::System.Windows.Forms.TableLayoutPanel();
+            this.label230 = new global::System.Windows.Forms.Label();
+            this.label238 = new global::System.Windows.Forms.Label();
+            this.label234 = new global::System.Windows.Forms.Label();
+            this.label428 = new global::System.Windows.Forms.Label();
+            this.label231 = new global::System.Windows.Forms.Label();
+            this.tbCanEngTemp = new global::System.Windows.Forms.TextBox();
+            this.label232 = new global::System.Windows.Forms.Label();
+            this.label226 = new global::System.Windows.Forms.Label();
+            this.label225 = new global::System.Windows.Forms.Label();
+            this.label221 = new global::System.Windows.Forms.Label();
+            this.label429 = new global::System.Windows.Forms.Label();
+            this.label229 = new global::System.Windows.Forms.Label();
+            this.label228 = new global::System.Windows.Forms.Label();
+            this.label227 = new global::System.Windows.Forms.Label();
+            this.label235 = new global::System.Windows.Forms.Label();
+            this.tbCanWeight = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuelcount = new global::System.Windows.Forms.TextBox();
+            this.tbCanSpeed = new global::System.Windows.Forms.TextBox();
+            this.tbCanMileage = new global::System.Windows.Forms.TextBox();
+            this.tbCanMotohours = new global::System.Windows.Forms.TextBox();
+            this.tbCanRpm = new global::System.Windows.Forms.TextBox();
+            this.groupBox72 = new global::System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel5 = new global::System.Windows.Forms.TableLayoutPanel();
+            this.label468 = new global::System.Windows.Forms.Label();
+            this.label467 = new global::System.Windows.Forms.Label();
+            this.label466 = new global::System.Windows.Forms.Label();
+            this.label465 = new global::System.Windows.Forms.Label();
+            this.label464 = new global::System.Windows.Forms.Label();
+            this.label463 = new global::System.Windows.Forms.Label();
+            this.tbCanFuelLevel2 = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuellevel1 = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuelLevel6 = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuelLevel5 = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuelLevel3 = new global::System.Windows.Forms.TextBox();
+            this.tbCanFuelLevel4 = new global::System.Windows.Forms.TextBox();
+            this.groupBox73 = new global::System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel4 = new global::System.Windows.Forms.TableLayoutPanel();
+            this.tbLLStemp8 = new global::System.Windows.Forms.TextBox();
+            this.label415 = new global::System.Windows.Forms.Label();
+            this.tbLLS8 = new global::System.Windows.Forms.TextBox();
+            this.tbLLStemp7 = new global::System.Windows.Forms.TextBox();
+            this.label246 = new global::System.Windows.Forms.Label();
+            this.label414 = new global::System.Windows.Forms.Label();
+            this.tbLLStemp6 = new global::System.Windows.Forms.TextBox();
+            this.tbLLS1 = new global::System.Windows.Forms.TextBox();
+            this.tbLLS7 = new global::System.Windows.Forms.TextBox();
+            this.tbLLStemp5 = new global::System.Windows.Forms.TextBox();
+            this.tbLLStemp1 = new global::System.Windows.Forms.TextBox();
+            this.tbLLStemp4 = new global::System.Windows.Forms.TextBox();
+            this.tbLLS6 = new global::System.Windows.Forms.TextBox();
+            this.ImageList = new global::System.Windows.Forms.ImageList(this.components);
+            this.imageList1 = new global::System.Windows.Forms.ImageList(this.components);
+            this.columnModel1 = new global::XPTable.Models.ColumnModel();
+            this.tcInPort = new global::XPTable.Models.TextColumn();
+            this.tcPortName = new global::XPTable.Models.TextColumn();
+            this.cbcMode = new global::XPTable.Models.ComboBoxColumn();
+            this.cbcSMS = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcPhone1 = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcPhone2 = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcPhone3 = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcPhone4 = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcPhone5 = new global::XPTable.Models.CheckBoxColumn();
+            this.cbcSnapshot = new global::XPTable.Models.CheckBoxColumn();
+            this.tableModel1 = new global::XPTable.Models.TableModel();
+            this.cmParam = new global::XPTable.Models.ColumnModel();
+            this.textColumn4 = new global::XPTable.Models.TextColumn();
+            this.textColumn2 = new global::XPTable.Models.TextColumn();
+            this.textColumn3 = new global::XPTable.Models.TextColumn();
+            this.textColumn1 = new global::XPTable.Models.TextColumn();
+            this.textColumnId = new global::XPTable.Models.TextColumn();
+            this.tmParam = new global::XPTable.Models.TableModel();
+            this.DebugTableColumnModel = new global::XPTable.Models.ColumnModel();
+            this.DebugTableModel = new global::XPTable.Models.TableModel();
         }
     }
 }
