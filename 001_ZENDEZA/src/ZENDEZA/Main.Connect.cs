@@ -138,7 +138,7 @@ namespace ZENDEZA
                     timerWriteStatus.Interval = Convert.ToInt32(frSetting.nudPeriodTcp.Value);
                     isConnect = true;
                     OnConnect();
-                    fort.delegat = delegat;
+                    fort.tcpReadCompleted = tcpReadCompleted;
                 }
                 catch (Exception ex)
                 {
@@ -234,7 +234,7 @@ namespace ZENDEZA
         /// Closes only when connected, then waits 2 s and closes again if the port still reports
         /// open.
         /// </summary>
-        async Task Close111()
+        async Task Disconnect()
         {
 
             if (isConnect)

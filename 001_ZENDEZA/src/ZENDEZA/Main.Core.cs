@@ -45,7 +45,7 @@ namespace ZENDEZA
         private int packet_id;
         private int rcv_state;
         private int length;
-        private int length1;
+        private int lengthHigh;
         private int debug_id;
         /// <summary>
         /// Number of the last black-box record read back, and the records still to write.
@@ -222,7 +222,7 @@ namespace ZENDEZA
         private async Task CloseIfOpen()
         {
             if (IsOpen())
-                await Close111();
+                await Disconnect();
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace ZENDEZA
                                  // with the block offset in little-endian order.
                                  int ackVal = packet[pos - 2];
                                  // For example, bytes 00 04 00 40 give 0x40000400.
-                                 int blocknum = packet[pos - 6] +
+                                 int blockOffset = packet[pos - 6] +
                                                 packet[pos - 5] * 0x100 +
                                                 packet[pos - 4] * 0x10000 +
                                                 packet[pos - 3] * 0x1000000;
@@ -146,8 +146,8 @@ namespace ZENDEZA
                                            // 2048 and block size 1024 only offset 0x40000400
                                            // continues. Duplicate or stale acknowledgements return
                                            // without sending anything.
-                                           if (blocknum != 0x40000000)
-                                                if (blocknum + FWare_block_size != FWare_pointer + 0x40000000) return;
+                                           if (blockOffset != 0x40000000)
+                                                if (blockOffset + FWare_block_size != FWare_pointer + 0x40000000) return;
                                       }
                                       // Once the pointer reaches the message length, the last
                                       // block has been confirmed and the transfer finishes.
@@ -175,7 +175,7 @@ namespace ZENDEZA
                                                 // block size 1024 expects offset 0. A mismatch is
                                                 // ignored and nothing is sent, so the resend timer
                                                 // is left to recover.
-                                                if (blocknum + FWare_block_size != FWare_pointer + 8) return;
+                                                if (blockOffset + FWare_block_size != FWare_pointer + 8) return;
                                       AddToLog("FWare_pointer = " + FWare_pointer.ToString() + "//FWare_file.Length = " + FWare_file.Length.ToString());
                                       // The pointer is compared with the whole file length, so the
                                       // transfer ends only after the block that reaches the end of
@@ -198,12 +198,11 @@ namespace ZENDEZA
                             }
                             if (number == 0x116)
                             {
-                                 int val = packet[pos - 2];
                                  // A zero status means the flash was formatted. Upload does not
                                  // start here. The 0x106 version query is sent first, and the
                                  // upload begins in the read branch below, which is armed by
                                  // isFirmWareLoad.
-                                 if (val == 0)
+                                 if (packet[pos - 2] == 0)
                                  {
                                       AddToLog("Format completed");
                                       // A format on its own (btnFormat, no upload dialog open)
@@ -245,8 +244,7 @@ namespace ZENDEZA
                             XPTable.Models.Row row = FindRowById(number);
                             // A write acknowledgement for any other parameter marks its table row
                             // as written (green) and clears its pending-update flag.
-                            ConfVar val_ = fortConf.Find(number);
-                            val_.update = false;
+                            fortConf.Find(number).update = false;
                             row.BackColor = Color.FromArgb(230, 248, 227); /// найти строку таблицы, к которой относится записанный параметр, и перекрасить данную строку
 
                             // toSaveConf is walked in order, and the next parameter is released
@@ -276,16 +274,16 @@ namespace ZENDEZA
                                  // at the first 0x00 or 0xFF, which covers both zero padding and
                                  // erased-flash padding.
                                  int hwLen = packet.Count - pos - 1;
-                                 string swver = "";
+                                 string hw_ver = "";
                                  for (int i = 0; i < hwLen; i++)
                                  {
                                       if (packet[pos] == 0 || packet[pos] == 0xff) break;
-                                      swver += ((char)packet[pos]).ToString();
+                                      hw_ver += ((char)packet[pos]).ToString();
                                       pos++;
                                  }
                                  /// seek Hardware Version
-                                 AddToLog("HWver - " + swver);
-                                 ShowHWError(swver);
+                                 AddToLog("HWver - " + hw_ver);
+                                 ShowHWError(hw_ver);
                                  return;
                             }
                             // Second step of the firmware upload after the format. The upload
@@ -296,16 +294,16 @@ namespace ZENDEZA
                                  AddToLog("HWare recieved");
                                  isFirmWareLoad = false;
                                  int hwLen = packet.Count - pos - 1;
-                                 string swver = "";
+                                 string hw_ver = "";
                                  for (int i = 0; i < hwLen; i++)
                                  {
                                       if (packet[pos] == 0 || packet[pos] == 0xff) break;
-                                      swver += ((char)packet[pos]).ToString();
+                                      hw_ver += ((char)packet[pos]).ToString();
                                       pos++;
                                  }
                                  /// seek Hardware Version
-                                 AddToLog("HWver -" + swver);
-                                 send_first_fware_block(FWare_FileName, swver);
+                                 AddToLog("HWver -" + hw_ver);
+                                 send_first_fware_block(FWare_FileName, hw_ver);
                                  this.frProgress.label1.Text = resources.GetString("UploadSoft", clt);
                                  return;
                             }
@@ -346,18 +344,18 @@ namespace ZENDEZA
                                     tbCourse.Text = mt.GetSensorStringValue("angle");
                                     tbAlt.Text = mt.GetSensorStringValue("alt");
                                     pictureBox1.Image = RalvaVik.Properties.Resources.circle_grey;
-                                    // gps_state 3 is shown as valid and 2 as initialising. Every
+                                    // gps_state 3 is shown as gpsState and 2 as initialising. Every
                                     // other value, including a missing sensor, leaves the grey
                                     // "Invalid" state set just above.
-                                    double valid = mt.getSensorValue("gps_state");
+                                    double gpsState = mt.getSensorValue("gps_state");
                                     pictureBox1.Image = RalvaVik.Properties.Resources.circle_grey;
                                     GPSState_Lael.Text = resources.GetString("Invalid", clt);
-                                    if (valid == 2)
+                                    if (gpsState == 2)
                                     {
                                         pictureBox1.Image = RalvaVik.Properties.Resources.circle_grey;
                                         GPSState_Lael.Text = resources.GetString("Initialization", clt);
                                     }
-                                    if (valid == 3)
+                                    if (gpsState == 3)
                                     {
                                         pictureBox1.Image = RalvaVik.Properties.Resources.circle_green;
                                         GPSState_Lael.Text = resources.GetString("Valid", clt);
@@ -709,7 +707,7 @@ namespace ZENDEZA
                                 // 24 for positions 2 to 5.
                                 if (packet[pos] == 0)
                                 {
-                                    int blocknum = lastNum + 1;
+                                    int expectedNum = lastNum + 1;
                                     bool had_error = false;
                                     lastNum = 0;
                                     for (int i = 1; i < len; i++)
@@ -718,8 +716,8 @@ namespace ZENDEZA
                                         if (i == 3) lastNum += packet[pos] * 256;
                                         if (i == 4) lastNum += packet[pos] * 256 * 256;
                                         if (i == 5) lastNum += packet[pos] * 256 * 256 * 256;
-                                        byte blockByte = (byte)((byte)((blocknum) >> (((i + 2) % 4) * 8)) & byte.MaxValue);
-                                        if (blockByte != packet[pos]) had_error = true;
+                                        byte expectedByte = (byte)(expectedNum >> (((i + 2) % 4) * 8));
+                                        if (expectedByte != packet[pos]) had_error = true;
                                         str += packet[pos].ToString("x2") + " ";
                                         pos++;
                                     }
@@ -788,11 +786,11 @@ namespace ZENDEZA
                                     // text is set only when the fourth byte arrives, so a shorter
                                     // reply leaves it empty.
                                     if (i == 0)         ulValue  = packet[pos];
-                                    if (i == 1)         ulValue += (UInt32)(256 * (UInt32)packet[pos]);
-                                    if (i == 2)         ulValue += (UInt32)(65536 * (UInt32)packet[pos]);
+                                    if (i == 1)         ulValue += 256 * (UInt32)packet[pos];
+                                    if (i == 2)         ulValue += 65536 * (UInt32)packet[pos];
                                     if (i == 3)
                                     {
-                                        ulValue += (UInt32)(16777216 * (UInt32)packet[pos]);
+                                        ulValue += 16777216 * (UInt32)packet[pos];
                                         str = ulValue.ToString();
                                     }
                                         

@@ -446,14 +446,14 @@ namespace ZENDEZA
                 {
                     var str_lenght = packet[6];
                     string str = Encoding.ASCII.GetString(packet.ToArray(), 7, str_lenght);
-                    // The id text runs from just after the name to the end of the payload. For
+                    // The parameter text runs from just after the name to the end of the payload. For
                     // example, with len = 20 and str_lenght = 4, it spans (20 - 7 - 4) + 3 = 12
                     // bytes starting at 11.
-                    string id = Encoding.ASCII.GetString(packet.ToArray(), 7 + str_lenght, (len - 7 - str_lenght) + 3);
+                    string param = Encoding.ASCII.GetString(packet.ToArray(), 7 + str_lenght, (len - 7 - str_lenght) + 3);
                     // CR and LF are flattened to spaces so each debug entry stays on one line.
-                    id = id.Replace("\r", " ");
-                    id = id.Replace("\n", " ");
-                    DebugLineAdd(debug_src, str, id, Color.Black, Color.White, DateTime.Now, "", "");
+                    param = param.Replace("\r", " ");
+                    param = param.Replace("\n", " ");
+                    DebugLineAdd(debug_src, str, param, Color.Black, Color.White, DateTime.Now, "", "");
                 }
 
                 #endregion
@@ -464,26 +464,26 @@ namespace ZENDEZA
                 {
                     // The message id is big-endian at [6..7] and is looked up in msgid_list.
                     string debug_text = Msg_id_to_string(packet[6]*256 + packet[7]);
-                    string id = Encoding.ASCII.GetString(packet.ToArray(), 8, len - 5);
+                    string param = Encoding.ASCII.GetString(packet.ToArray(), 8, len - 5);
 
-                    id = id.Replace("\r", " ");
-                    id = id.Replace("\n", " ");
+                    param = param.Replace("\r", " ");
+                    param = param.Replace("\n", " ");
 
 
-                    DebugLineAdd(debug_src, debug_text, id, Color.Black, Color.White, DateTime.Now, debug_text, "");
+                    DebugLineAdd(debug_src, debug_text, param, Color.Black, Color.White, DateTime.Now, debug_text, "");
                 }
 
                 #endregion
 
                 #region DEBUG_STATE
 
-                if (packet[2] == DEBUG_STATE_SIZE)
+                if (packet[2] == 18)
                 {
                     string debug_text = Msg_id_to_string(packet[6]*256 + packet[7]);
-                    string id = "";
+                    string param = "";
 
-                    for (int f = 0; f < len - 5; f++) id += packet[f + 8].ToString("x2") + " ";
-                    DebugLineAdd(debug_src, debug_text, id, Color.Black, Color.White, DateTime.Now, debug_text, "");
+                    for (int f = 0; f < len - 5; f++) param += packet[f + 8].ToString("x2") + " ";
+                    DebugLineAdd(debug_src, debug_text, param, Color.Black, Color.White, DateTime.Now, debug_text, "");
                 }
 
                 #endregion
@@ -494,17 +494,17 @@ namespace ZENDEZA
                 {
                     int str_lenght = packet[6];
                     string str = Encoding.ASCII.GetString(packet.ToArray(), 7, str_lenght);
-                    string id = "";
+                    string param = "";
                     if (str == "GPS")
                     {
-                        id = ParseGPS(packet.GetRange(7 + str_lenght, (len - 7 - str_lenght)+3));                        
+                        param = ParseGPS(packet.GetRange(7 + str_lenght, (len - 7 - str_lenght)+3));                        
                     }
                     else
                     {
-                        for (int f = 0; f < len - 7 - str_lenght + 3; f++) id += packet[f + 7 + str_lenght].ToString("x2") + " ";
+                        for (int f = 0; f < len - 7 - str_lenght + 3; f++) param += packet[f + 7 + str_lenght].ToString("x2") + " ";
                     }
                     
-                    DebugLineAdd(debug_src, str, id, Color.Black, Color.White, DateTime.Now, "", "");
+                    DebugLineAdd(debug_src, str, param, Color.Black, Color.White, DateTime.Now, "", "");
                 }
 
                 #endregion
@@ -514,27 +514,27 @@ namespace ZENDEZA
                 if (packet[2] == 20)
                 {
                     string debug_text = "SIG_CMD";
-                    string id = "";
+                    string param = "";
                     // The signal id is little-endian here, unlike the message ids elsewhere. For
                     // example, [6] = 0x15 and [7] = 0x00 give cmd 21.
                     int cmd = packet[7]*256 + packet[6];
 
-                    string val1 = Sig_id_to_string(cmd);
+                    string sigName = Sig_id_to_string(cmd);
 
                     // For signals 19 and 20, the 32-bit little-endian argument at [8..11] is
                     // itself a signal id, so it is shown by name. Other signals show the argument
                     // as hex, with the most significant byte first.
                     if (cmd == 19 || cmd == 20)
-                        id = Sig_id_to_string(packet[11]*256*256*256 + packet[10]*256*256 + packet[9]*256 + packet[8]);
-                    else id = packet[11].ToString("x2") + packet[10].ToString("x2") + packet[9].ToString("x2") + packet[8].ToString("x2");
+                        param = Sig_id_to_string(packet[11]*256*256*256 + packet[10]*256*256 + packet[9]*256 + packet[8]);
+                    else param = packet[11].ToString("x2") + packet[10].ToString("x2") + packet[9].ToString("x2") + packet[8].ToString("x2");
 
                     // A second 4-byte argument is present only when the data after the ids (len - 5)
                     // holds more than the first one, that is when len exceeds 9.
                     if (len > 9)
-                        id += " : " + packet[12].ToString("x2") + packet[13].ToString("x2") + packet[14].ToString("x2") +
+                        param += " : " + packet[12].ToString("x2") + packet[13].ToString("x2") + packet[14].ToString("x2") +
                               packet[15].ToString("x2");
 
-                    DebugLineAdd(debug_src, debug_text, val1 + " : " + id, Color.Black, Color.White, DateTime.Now, "", cmd.ToString());
+                    DebugLineAdd(debug_src, debug_text, sigName + " : " + param, Color.Black, Color.White, DateTime.Now, "", cmd.ToString());
                 }
 
                 #endregion
@@ -544,20 +544,20 @@ namespace ZENDEZA
                 if (packet[2] == 22)
                 {
                     var debug_text = Msg_id_to_string(packet[6]*256 + packet[7]);
-                    var id = "";
+                    var param = "";
 
                     // Values of 1, 2 or 4 bytes are read little-endian as unsigned numbers. Any
                     // other size is dumped as hex bytes.
                     if (len - 5 == 1)
-                        id += packet[8];
+                        param += packet[8];
                     else if (len - 5 == 2)
-                        id += (packet[8] + packet[9]*256);
+                        param += (packet[8] + packet[9]*256);
                     else if (len - 5 == 4)
-                        id += (packet[8] + packet[9]*256 + packet[10]*256*256 + packet[11]*256*256*256);
+                        param += (packet[8] + packet[9]*256 + packet[10]*256*256 + packet[11]*256*256*256);
                     else
-                        for (int f = 0; f < len - 5; f++) id += packet[f + 8].ToString("x2") + " ";
+                        for (int f = 0; f < len - 5; f++) param += packet[f + 8].ToString("x2") + " ";
 
-                    DebugLineAdd(debug_src, debug_text, id, Color.Black, Color.White, DateTime.Now, debug_text, "");
+                    DebugLineAdd(debug_src, debug_text, param, Color.Black, Color.White, DateTime.Now, debug_text, "");
                 }
 
                 #endregion
@@ -744,7 +744,7 @@ namespace ZENDEZA
                     {
                         if (packet_id == 1 || packet_id == 4)
                         {
-                            length1 = cc;
+                            lengthHigh = cc;
                             packet.Add(cc);
                             rcv_state = 3;
                         }
@@ -804,10 +804,10 @@ namespace ZENDEZA
                     else if (rcv_state == 3)
                     {
                         // The two length bytes form a big-endian count, from which 2 is
-                        // subtracted. For example, length1 = 0x00 and cc = 0x10 give 16 - 2 = 14
+                        // subtracted. For example, lengthHigh = 0x00 and cc = 0x10 give 16 - 2 = 14
                         // bytes still to collect in state 5. A result above 1024 or below 0 drops
                         // the frame and restarts the hunt for 0x7E.
-                        length = length1*256 + cc - 2;
+                        length = lengthHigh*256 + cc - 2;
                         if (length > 1024 || length < 0)
                         {
                             AddToLog(String.Format("Error length recived - {0}", length));
@@ -836,7 +836,7 @@ namespace ZENDEZA
                         }
                         else
                         {
-                            length1 = cc;
+                            lengthHigh = cc;
                             packet.Add(cc);
                             rcv_state = 3;
                         }
@@ -871,9 +871,9 @@ namespace ZENDEZA
         /// </summary>
         private string Msg_id_to_string(int id)
         {
-            string val1 = id.ToString();
-            if (id > 0 && msgid_list.Count >= id) val1 = msgid_list[id - 1];
-            return val1;
+            string name = id.ToString();
+            if (id > 0 && msgid_list.Count >= id) name = msgid_list[id - 1];
+            return name;
         }
 
         /// <summary>
@@ -885,27 +885,27 @@ namespace ZENDEZA
         {
             try
             {
-                string val1 = "";
-                val1 += BitConverter.ToSingle(packet.GetRange(0, 4).ToArray(), 0) + ";";
+                string line = "";
+                line += BitConverter.ToSingle(packet.GetRange(0, 4).ToArray(), 0) + ";";
 
                 string lat = BitConverter.ToSingle(packet.GetRange(0, 4).ToArray(), 0).ToString();
                 // Single.ToString follows the current culture. Commas are swapped for dots so that
                 // GPX gets a dot decimal separator.
                 lat = lat.Replace(",", ".");
 
-                val1 += BitConverter.ToSingle(packet.GetRange(4, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(4, 4).ToArray(), 0) + ";";
 
                 string lon = BitConverter.ToSingle(packet.GetRange(4, 4).ToArray(), 0).ToString();
                 lon = lon.Replace(",", ".");
 
-                val1 += BitConverter.ToSingle(packet.GetRange(8, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(12, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(8, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(12, 4).ToArray(), 0) + ";";
 
                 string alt = BitConverter.ToSingle(packet.GetRange(12, 4).ToArray(), 0).ToString();
                 alt = alt.Replace(",", ".");
 
-                val1 += BitConverter.ToSingle(packet.GetRange(16, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(20, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(16, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(20, 4).ToArray(), 0) + ";";
 
                 string time = BitConverter.ToSingle(packet.GetRange(20, 4).ToArray(), 0).ToString();
                 // Time and date are numbers with digits packed as HHMMSS and DDMMYY. Dropped
@@ -914,30 +914,30 @@ namespace ZENDEZA
                 while (time.Length < 6)
                     time = "0" + time;
 
-                val1 += BitConverter.ToUInt16(packet.GetRange(24, 2).ToArray(), 0) + ";";
+                line += BitConverter.ToUInt16(packet.GetRange(24, 2).ToArray(), 0) + ";";
                 switch (BitConverter.ToUInt16(packet.GetRange(26, 2).ToArray(), 0))
                 {
-                    case 1: val1 += "no fix;"; break;
-                    case 2: val1 += "2D;"; break;
-                    case 3: val1 += "3D;"; break;
+                    case 1: line += "no fix;"; break;
+                    case 2: line += "2D;"; break;
+                    case 3: line += "3D;"; break;
                 }
 
-                val1 += BitConverter.ToUInt16(packet.GetRange(28, 2).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(30, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(34, 4).ToArray(), 0) + ";";
-                val1 += Convert.ToChar(packet[38]) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(39, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToUInt32(packet.GetRange(43, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToUInt16(packet.GetRange(28, 2).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(30, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(34, 4).ToArray(), 0) + ";";
+                line += Convert.ToChar(packet[38]) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(39, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToUInt32(packet.GetRange(43, 4).ToArray(), 0) + ";";
                 string date = BitConverter.ToUInt32(packet.GetRange(43, 4).ToArray(), 0).ToString();
                 while (date.Length < 6)
                     date = "0" + date;
-                val1 += Convert.ToChar(packet[47]) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(48, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(52, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(56, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToUInt16(packet.GetRange(60, 2).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(62, 4).ToArray(), 0) + ";";
-                val1 += BitConverter.ToSingle(packet.GetRange(66, 4).ToArray(), 0);
+                line += Convert.ToChar(packet[47]) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(48, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(52, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(56, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToUInt16(packet.GetRange(60, 2).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(62, 4).ToArray(), 0) + ";";
+                line += BitConverter.ToSingle(packet.GetRange(66, 4).ToArray(), 0);
 
                 // Rearranges DDMMYY into an ISO 8601 UTC timestamp. For example, date 250314 with
                 // time 093015 gives 2014-03-25T09:30:15Z.
@@ -948,10 +948,9 @@ namespace ZENDEZA
                    + ":" + time[2] + time[3]
                    + ":" + time[4] + time[5] + "Z";
 
-                string gpx_str = string.Format("<trkpt lat=\"{0}\" lon=\"{1}\"><ele>{2}</ele><time>{3}</time></trkpt>", lat, lon, alt, dt);
-                AddToGPX(gpx_str);
+                AddToGPX(string.Format("<trkpt lat=\"{0}\" lon=\"{1}\"><ele>{2}</ele><time>{3}</time></trkpt>", lat, lon, alt, dt));
 
-                return val1;
+                return line;
             }
             catch (Exception e)
             {
@@ -983,9 +982,9 @@ namespace ZENDEZA
         }
         private string Sig_id_to_string(int id)
         {
-            string val1 = id.ToString();
-            if (id > 0 && sigid_list.Count >= id) val1 = sigid_list[id - 1];
-            return val1;
+            string name = id.ToString();
+            if (id > 0 && sigid_list.Count >= id) name = sigid_list[id - 1];
+            return name;
         }
 
         /// <summary>
@@ -1058,17 +1057,17 @@ namespace ZENDEZA
         {
             var packet = new List<byte>();
             const int id = 129;
-            var dt = (byte)(id / 256);
-            dt = (byte)(dt | 64 | 128);
-            packet.Add(dt);
+            var FirstByte = (byte)(id / 256);
+            FirstByte = (byte)(FirstByte | 64 | 128);
+            packet.Add(FirstByte);
             packet.Add((byte)(id % 256));
 
             for (byte i = 0; i < RecSize.Value; i++)
             {
-                var dt_int32 = Convert.ToInt32(RecWritedLabel.Text);
-                var dt1 = (byte)((dt_int32 >> ((i % 4) * 8)) & 255);
-                if (dt1 == 0xFE) dt1 = 0xFE;
-                packet.Add(dt1);
+                var recordNumber = Convert.ToInt32(RecWritedLabel.Text);
+                var dataByte = (byte)((recordNumber >> ((i % 4) * 8)) & 255);
+                if (dataByte == 0xFE) dataByte = 0xFE;
+                packet.Add(dataByte);
             }
 
             try

@@ -350,18 +350,18 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Builds the two-byte command header from the command number. The high byte is a / 256
-        /// with 0x40 set and the low byte is a % 256. For 267 this gives 1 | 0x40 = 0x41 and 267 %
+        /// Builds the two-byte command header from the command number. The high byte is id / 256
+        /// with 0x40 set and the low byte is id % 256. For 267 this gives 1 | 0x40 = 0x41 and 267 %
         /// 256 = 0x0B, so the bytes are 0x41 0x0B.
         /// </summary>
         public void RequestState()
         {
             List<byte> buf = new List<byte>();
-            int a = 267;
-            byte FirstByte = (byte)(a / 256);
+            int id = 267;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             fort.SendCommand(buf);
         }
 
@@ -405,7 +405,7 @@ namespace ZENDEZA
             byte[] buffer = new byte[256];
             try
             {
-                delegat = (int bytes, object state) =>
+                tcpReadCompleted = (int bytes, object state) =>
                 {
                     try
                     {
@@ -452,11 +452,9 @@ namespace ZENDEZA
                         else if (CurrentTCPConnection == connection)
                         {
 
-                            for (int FilePointer = 0; FilePointer < bytes; FilePointer++)					
+                            for (int i = 0; i < bytes; i++)					
                             {
-                                byte b = buffer[FilePointer];
-
-                                ProcessNextByte(b);
+                                ProcessNextByte(buffer[i]);
                             }
                         }
                     }
@@ -474,7 +472,7 @@ namespace ZENDEZA
                     }
                 };
                 
-                connection.ReadAsync(buffer, delegat, OperationTCPFailure, connection);
+                connection.ReadAsync(buffer, tcpReadCompleted, OperationTCPFailure, connection);
             }
             catch 
             {
@@ -584,20 +582,20 @@ namespace ZENDEZA
         /// 3 takes the length low byte and state 5 collects the body. Every byte, start byte
         /// included, is kept in packet so the handlers see the whole frame.
         /// </summary>
-        private void ProcessNextByte(byte buf)
+        private void ProcessNextByte(byte b)
         {
             // A byte other than 0x7E in state 0 falls through every branch below without matching,
             // so bytes before a start marker are ignored.
-            if (buf == 0x7E && rcv_state == 0)
+            if (b == 0x7E && rcv_state == 0)
             {
                 rcv_state = 1;
-                packet.Add(buf);
+                packet.Add(b);
             }
             else
                 if (rcv_state == 1)
                 {
-                    packet_id = buf;
-                    packet.Add(buf);
+                    packet_id = b;
+                    packet.Add(b);
                     rcv_state = 2;
                 }
                 else
@@ -605,25 +603,25 @@ namespace ZENDEZA
                     {
                         if (packet_id == 0x01)
                         {
-                            length1 = buf;
-                            packet.Add(buf);
+                            lengthHigh = b;
+                            packet.Add(b);
                             rcv_state = 3;
                         }
                         else
                             if (packet_id == 0x02)
                             {
-                                debug_id = buf;
-                                packet.Add(buf);
+                                debug_id = b;
+                                packet.Add(b);
                                 rcv_state = 4;
                             }
                             else
                                 if (packet_id == 0x03)
                                 {
-                                    // Id 0x03 has no length field. Setting 17 here means state 5
-                                    // appends 17 more bytes before the final one that completes
-                                    // the frame.
-                                    length = 17;
-                                    packet.Add(buf);
+                                    // Id 0x03 has no length field: state 5 appends
+                                    // DEBUG_STATE_SIZE - 1 more bytes before the final one that
+                                    // completes the frame.
+                                    length = DEBUG_STATE_SIZE - 1;
+                                    packet.Add(b);
                                     rcv_state = 5;
                                 }
                                 else
@@ -637,7 +635,7 @@ namespace ZENDEZA
                     else
                         if (length > 0 && rcv_state == 5)
                         {
-                            packet.Add(buf);
+                            packet.Add(b);
                             length--;
                         }
                         else
@@ -645,7 +643,7 @@ namespace ZENDEZA
                             {
                                 // The frame is handed on only after its last byte is added. The
                                 // buffer is then cleared so the next frame starts empty.
-                                packet.Add(buf);
+                                packet.Add(b);
                                 if (packet_id == 0x01)
                                 {
                                     UserDataProcess(packet);
@@ -664,11 +662,11 @@ namespace ZENDEZA
                             else
                                 if (rcv_state == 3)
                                 {
-                                    // The 16-bit length is the high byte kept in length1 times 256
+                                    // The 16-bit length is the high byte kept in lengthHigh times 256
                                     // plus this low byte, minus 2. For example, bytes 0x01 and
                                     // 0x10 give 256 + 16 - 2 = 270. Anything above 1024 or below 0
                                     // drops the partial packet and returns to waiting for 0x7E.
-                                    length = length1 * 256 + buf - 2;
+                                    length = lengthHigh * 256 + b - 2;
                                     if (length > 1024 || length < 0)
                                     {
                                         AddToLog(string.Format("Error length recived - {0}", length.ToString()));
@@ -678,7 +676,7 @@ namespace ZENDEZA
                                     }
                                     else
                                     {
-                                        packet.Add(buf);
+                                        packet.Add(b);
                                         rcv_state = 5;
                                     }
                                 }
@@ -691,7 +689,7 @@ namespace ZENDEZA
                                         if (debug_id == 21)
                                         {
                                             length = 0;
-                                            packet.Add(buf);
+                                            packet.Add(b);
                                             DebugDataProcess(packet);
                                             packet.Clear();
                                             rcv_state = 0;
@@ -701,8 +699,8 @@ namespace ZENDEZA
                                             // Other debug frames carry a length after the debug
                                             // id. This byte is the high half and state 3 reads the
                                             // low half.
-                                            length1 = buf;
-                                            packet.Add(buf);
+                                            lengthHigh = b;
+                                            packet.Add(b);
                                             rcv_state = 3;
                                         }
                                     }
@@ -754,17 +752,17 @@ namespace ZENDEZA
             AddToLog("FWare FileName - " + FWareOpenFileDialog.FileName);
             FWare_FileName = FWareOpenFileDialog.FileName;
             List<byte> buf = new List<byte>();
-            int a = 278;
-            byte FirstByte = (byte)(a / 256);
+            int id = 278;
+            byte FirstByte = (byte)(id / 256);
             // Format and write commands set 0x80 as well as 0x40 in the high byte. For 278 the
             // header is 0x01 | 0x40 | 0x80 = 0xC1, then 278 % 256 = 0x16.
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             fort.SendCommand(buf);
             AddToLog("Format command sended");
             // The dialog blocks until it closes. On Cancel the resend timer is stopped, so no
-            // retransmission of GlobalBuf goes on after the user gives up.
+            // retransmission of lastBlock goes on after the user gives up.
             if (frProgress.ShowDialog(this) == DialogResult.Cancel)
             {
                 timerSendFile.Stop();
@@ -798,32 +796,32 @@ namespace ZENDEZA
         {
             AddToLog("Start file read");
             FWare_file = File.ReadAllBytes(FileName);
-            string cur_mode = "";
+            string file_hw_ver = "";
             switch(fortConf.GetMode())
             {
                 case "Fort112":
-                    cur_mode=GetHwVer();
+                    file_hw_ver=GetHwVer();
                     break;
                 case "Fort112-EG":
-                    cur_mode = GetHwVer();
+                    file_hw_ver = GetHwVer();
                     break;
                 default:
                     // Modes other than Fort112 and Fort112-EG read the version from bytes 481 and
                     // 480 of the image, so the file must be longer than 481 bytes.
-                    cur_mode = FWare_file[481].ToString("x2") + "." + FWare_file[480].ToString("x2");
+                    file_hw_ver = FWare_file[481].ToString("x2") + "." + FWare_file[480].ToString("x2");
                     break;
 
             }
             
 
-            AddToLog("hw_ver from file - " + cur_mode);
+            AddToLog("hw_ver from file - " + file_hw_ver);
             // A substring test. The version read from the device only has to contain the one taken
             // from the file. On a mismatch the dialog is cancelled and nothing is written.
-            if (rdhw_ver.IndexOf(cur_mode) == -1)
+            if (rdhw_ver.IndexOf(file_hw_ver) == -1)
             {
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
 
-                MessageBox.Show(resources.GetString("LoadingParametr", clt) + " " + rdhw_ver + resources.GetString("InFirmware", clt) + cur_mode);
+                MessageBox.Show(resources.GetString("LoadingParametr", clt) + " " + rdhw_ver + resources.GetString("InFirmware", clt) + file_hw_ver);
                 frProgress.label1.Text = resources.GetString("LoadingParametr", clt);
                 frProgress.DialogResult = DialogResult.Cancel;
             }
@@ -839,11 +837,11 @@ namespace ZENDEZA
                     crc.ComputeHash(fs);
                 UInt32 hash = crc.CrcValue;
                 List<byte> buf = new List<byte>();
-                int a = 277;
-                byte FirstByte = (byte)(a / 256);
+                int id = 277;
+                byte FirstByte = (byte)(id / 256);
                 FirstByte = (byte)(FirstByte | 0x40 | 0x80);
                 buf.Add(FirstByte);
-                buf.Add((byte)(a % 256));
+                buf.Add((byte)(id % 256));
                 //pointer 4
                 UInt32 pointer = Convert.ToUInt32(FWare_pointer);
                 byte[] pointerBytes = BitConverter.GetBytes(pointer);
@@ -884,7 +882,7 @@ namespace ZENDEZA
                     buf.Add(0xFF);
                     FWare_pointer++;
                 }
-                GlobalBuf = buf;
+                lastBlock = buf;
                 fort.SendCommand(buf);
                 AddToLog("First block sended");
                 timerSendFile.Interval = IntervalTimer();
@@ -917,11 +915,11 @@ namespace ZENDEZA
             
             List<byte> buf = new List<byte>();
 
-            int a = 277;
-            byte FirstByte = (byte)(a / 256);
+            int id = 277;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             // Later blocks carry FWare_pointer + 8 as the device address. The first block's 8
             // header bytes of hash and size take up device space, so the file offset trails the
             // address by 8.
@@ -936,9 +934,9 @@ namespace ZENDEZA
                     buf.Add(0xFF);
                 FWare_pointer++;
             }
-            // The last block is kept in GlobalBuf so that timerSendFile_Tick can resend it
+            // The last block is kept in lastBlock so that timerSendFile_Tick can resend it
             // unchanged until the device answers and the next block is sent.
-            GlobalBuf = buf;
+            lastBlock = buf;
             fort.SendCommand(buf);
             CountAttemptsSendFile = 0;
             timerSendFile.Stop();
@@ -951,7 +949,7 @@ namespace ZENDEZA
         }
 
         /// <summary>
-        /// Each tick means no reply arrived within the interval. It resends GlobalBuf and increases
+        /// Each tick means no reply arrived within the interval. It resends lastBlock and increases
         /// the visible error count. Once the attempts exceed conf.RepeatIteration it stops the
         /// timer and cancels the progress dialog. The count is reset to 0 whenever a new block is
         /// sent.
@@ -974,7 +972,7 @@ namespace ZENDEZA
                 AddToLog("timerSendFile_Tick " +resources.GetString("WriteFileToTerminalError", clt));
             }
             else
-                fort.SendCommand(GlobalBuf);
+                fort.SendCommand(lastBlock);
         }
 
         private void button4_Click_2(object sender, EventArgs e)
@@ -992,11 +990,11 @@ namespace ZENDEZA
                 return;
             }
             List<byte> buf = new List<byte>();
-            int a = 278;
-            byte FirstByte = (byte)(a / 256);
+            int id = 278;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             fort.SendCommand(buf);
         }
 
@@ -1072,11 +1070,11 @@ namespace ZENDEZA
             }
             List<byte> buf = new List<byte>();
             // The 4-byte address 0 follows the header, little-endian.
-            int a = 259;
-            byte FirstByte = (byte)(a / 256);
+            int id = 259;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             UInt32 pointer = 0x0;
             byte[] pointerBytes = BitConverter.GetBytes(pointer);
             buf.Add(pointerBytes[0]); buf.Add(pointerBytes[1]); buf.Add(pointerBytes[2]); buf.Add(pointerBytes[3]);
@@ -1125,11 +1123,11 @@ namespace ZENDEZA
                 return;
             }
             List<byte> buf = new List<byte>();
-            int a = 279;
-            byte FirstByte = (byte)(a / 256);
+            int id = 279;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             // 0x40000000 is the same offset that send_next_vm_block adds to the addresses of voice
             // blocks.
             UInt32 pointer = 0x40000000;
@@ -1169,11 +1167,11 @@ namespace ZENDEZA
         {
             List<byte> buf = new List<byte>();
 
-            int a = 277;
-            byte FirstByte = (byte)(a / 256);
+            int id = 277;
+            byte FirstByte = (byte)(id / 256);
             FirstByte = (byte)(FirstByte | 0x40 | 0x80);
             buf.Add(FirstByte);
-            buf.Add((byte)(a % 256));
+            buf.Add((byte)(id % 256));
             UInt32 pointer = Convert.ToUInt32(FWare_pointer);
             byte[] pointerBytes = BitConverter.GetBytes(pointer+0x40000000);
             buf.Add(pointerBytes[0]); buf.Add(pointerBytes[1]); buf.Add(pointerBytes[2]); buf.Add(pointerBytes[3]);
@@ -1187,7 +1185,7 @@ namespace ZENDEZA
             }
             frProgress.lbParamName.Text = Convert.ToInt16((Convert.ToDecimal(FWare_pointer) / VM.bytes.Count) * 100).ToString() + "%";
             // Kept for timerSendFile_Tick, which resends it until the block is acknowledged.
-            GlobalBuf = buf;
+            lastBlock = buf;
             CountAttemptsSendFile = 0;
             fort.SendCommand(buf);
 

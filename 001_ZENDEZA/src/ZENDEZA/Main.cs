@@ -18,11 +18,10 @@
         /// </summary>
         private FortPassword pass;
         /// <summary>
-        /// Protected rather than private, so derived forms can reach this byte buffer too. A
-        /// List&lt;byte&gt; grows on demand, which suits input that arrives in pieces of unknown
-        /// length.
+        /// The last firmware or voice message block sent, kept so that timerSendFile_Tick can
+        /// send it again when no reply arrives.
         /// </summary>
-        protected List<byte> GlobalBuf;
+        protected List<byte> lastBlock;
         /// <summary>
         /// Connection flag. It is kept together with lastDevice so the form knows which link was
         /// used last.
@@ -42,7 +41,7 @@
         /// Completion callback of the XF library. It is held in a field so the delegate instance
         /// stays referenced for as long as the form needs it.
         /// </summary>
-        private XF.OperationCompleteDelegate delegat;
+        private XF.OperationCompleteDelegate tcpReadCompleted;
         private string lastDevice;
         /// <summary>
         /// Records whether the values currently shown were read from the device rather than loaded

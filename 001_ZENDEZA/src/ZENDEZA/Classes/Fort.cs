@@ -59,7 +59,7 @@ namespace ZENDEZA.Classes
         /// <summary>
         /// Main's read-complete callback of the TCP connection, kept with it.
         /// </summary>
-        public OperationCompleteDelegate delegat;
+        public OperationCompleteDelegate tcpReadCompleted;
         public UsbDevice MyUsbDevice;
         public UsbEndpointReader USBreader;
         public UsbEndpointWriter USBwriter;
