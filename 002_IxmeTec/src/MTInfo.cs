@@ -224,34 +224,34 @@ namespace IxmeTec
             ci.NumberFormat.NumberDecimalSeparator = ".";
             System.Globalization.CultureInfo ci2 = System.Globalization.CultureInfo.InvariantCulture;
             String dataFormat = "yyyy-MM-dd HH:mm:ss";
-            string[] val = line.Split(',');
-            mti.MTDate = DateTime.ParseExact(val[1], dataFormat, ci2);
-            mti.SRVDate = DateTime.ParseExact(val[2], dataFormat, ci2);
-            mti.MTid = ulong.Parse(val[0]);
-            for (int i = 3; i < val.Length; i++)
+            string[] fields = line.Split(',');
+            mti.MTDate = DateTime.ParseExact(fields[1], dataFormat, ci2);
+            mti.SRVDate = DateTime.ParseExact(fields[2], dataFormat, ci2);
+            mti.MTid = ulong.Parse(fields[0]);
+            for (int i = 3; i < fields.Length; i++)
             {
                 try
                 {
                     // "==" must be tested before "=u" and "=", since a text field also contains
                     // "=".
-                    if (val[i].Contains("=="))
+                    if (fields[i].Contains("=="))
                     {
                         // RemoveEmptyEntries drops an empty value, so "k==" leaves one part and
                         // the field is ignored.
-                        string[] fu = val[i].Split(new string[] { "==" }, StringSplitOptions.RemoveEmptyEntries);
-                        if (fu.Length == 2)
-                            mti.addSensor(fu[0], fu[1].Replace('|', ','));
+                        string[] parts = fields[i].Split(new string[] { "==" }, StringSplitOptions.RemoveEmptyEntries);
+                        if (parts.Length == 2)
+                            mti.addSensor(parts[0], parts[1].Replace('|', ','));
                     }
                     else
-                        if (val[i].Contains("=u"))
+                        if (fields[i].Contains("=u"))
                         {
-                            string[] fu = val[i].Split(new string[] { "=u" }, StringSplitOptions.RemoveEmptyEntries);
-                            mti.addSensorUInt64(fu[0], ulong.Parse(fu[1]));
+                            string[] parts = fields[i].Split(new string[] { "=u" }, StringSplitOptions.RemoveEmptyEntries);
+                            mti.addSensorUInt64(parts[0], ulong.Parse(parts[1]));
                         }
                         else
                         {
-                            string[] fu = val[i].Split('=');
-                            mti.addSensor(fu[0], double.Parse(fu[1], ci.NumberFormat));
+                            string[] parts = fields[i].Split('=');
+                            mti.addSensor(parts[0], double.Parse(parts[1], ci.NumberFormat));
                         }
                 }
                 catch

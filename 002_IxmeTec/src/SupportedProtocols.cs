@@ -47,7 +47,6 @@ namespace IxmeTec
         /// </summary>
         public Tworker getProtocol(string name)
         {
-            Tworker eproto = null;
             foreach (Tworker p in Protocols)
             {
                 if (p.Name == name)
@@ -77,7 +76,7 @@ namespace IxmeTec
             catch
             {
             }
-            return eproto;
+            return null;
         }
         private Tworker GetNewProtocolInstance(Tworker sample)
         {
@@ -93,12 +92,11 @@ namespace IxmeTec
                 return null;
             try
             {
-                System.Reflection.Assembly asl = System.Reflection.Assembly.LoadFrom(file);
-                object obj = asl.CreateInstance("Protocols.Protocol");
+                System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(file);
+                object obj = assembly.CreateInstance("Protocols.Protocol");
                 if (obj == null)
                     return null;
-                Tworker proto = (Tworker)obj;
-                return proto;
+                return (Tworker)obj;
             }
             catch
             {
@@ -267,7 +265,7 @@ namespace IxmeTec
             string ret_s = string.Empty;
             try
             {
-                Tworker akuku = getProtocol(proto);
+                getProtocol(proto);
                 ret_s += string.Format("{0} Protocol: {1}", CountProto(), GetListProtoNames());
             }
             catch (Exception ex)

@@ -327,9 +327,8 @@ namespace IxmeTec
                     return;
                 if (GetFileStringPhotoevent == null)
                     return;
-                string file_name = photo_name;
                 if (ToReNamePhotoevent != null)
-                    ToReNamePhotoevent(ObjectUid, file_name, photo_name_real, photo_dt, EXIFdatetime);
+                    ToReNamePhotoevent(ObjectUid, photo_name, photo_name_real, photo_dt, EXIFdatetime);
             }
             catch (Exception ex)
             { ToLog("ToEndPhoto", ex); }
@@ -344,8 +343,7 @@ namespace IxmeTec
 
         private string GetPhotoFM3name()
         {
-            string str = photo_dt.ToString("yyMMdd_HHmmss");
-            return str;
+            return photo_dt.ToString("yyMMdd_HHmmss");
         }
 
 
@@ -364,10 +362,10 @@ namespace IxmeTec
         {
             try
             {
-                string StackTrace = ex.Message + "\n\tStack: " + ex.StackTrace;
+                string details = ex.Message + "\n\tStack: " + ex.StackTrace;
                 if (LogTW != null)
-                    LogTW(Description, GetPIID(), StackTrace);
-                ToSave(StackTrace);
+                    LogTW(Description, GetPIID(), details);
+                ToSave(details);
             }
             catch (Exception ex1)
             {
@@ -429,8 +427,8 @@ namespace IxmeTec
                         hexs = "";
                 }
                 catch { hexs = "error hex2str"; }
-                string out1 = "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "] " + GetPIID() + ", HEX: " + hexs + ", DESCR: " + Description;
-                File.AppendAllText(FilePath, out1 + Environment.NewLine);
+                string line = "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "] " + GetPIID() + ", HEX: " + hexs + ", DESCR: " + Description;
+                File.AppendAllText(FilePath, line + Environment.NewLine);
             }
             catch (Exception)
             {

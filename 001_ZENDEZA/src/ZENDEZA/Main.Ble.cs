@@ -168,16 +168,15 @@ namespace ZENDEZA
 			}
 
 			// Flags: 0x02 - transmit RFID, 0x01 - enabled
-			preambla = value.Substring( 2, 2 );
 			// The flag digits are parsed as a decimal number, not hex.
-			Int32 tmp = Convert.ToInt32( preambla );
+			Int32 flags = Convert.ToInt32( value.Substring( 2, 2 ) );
 
 			// Enable
-			Int32 b = tmp & 0x01;
+			Int32 b = flags & 0x01;
 			cbBleEnabled.Checked = Convert.ToBoolean( b );
 
 			// Transmit RFID
-			b = ( tmp >> 1 ) & 0x01;
+			b = ( flags >> 1 ) & 0x01;
 			cbBleTransmitRFID.Checked = Convert.ToBoolean( b );
 			value = value.Substring( 4 );
 
@@ -190,30 +189,30 @@ namespace ZENDEZA
 				macs.Add(value.Substring(i * 14, 14).ToUpper());
 			}
 
-			Int32 tmp1 = 0;
-			bleMac1TextBox.Text = ParseBLERowString(macs[0], out tmp1);
-			bleType1ComboBox.SelectedIndex = tmp1;
+			Int32 type = 0;
+			bleMac1TextBox.Text = ParseBLERowString(macs[0], out type);
+			bleType1ComboBox.SelectedIndex = type;
 
-			bleMac2TextBox.Text = ParseBLERowString(macs[1], out tmp1);
-			bleType2ComboBox.SelectedIndex = tmp1;
+			bleMac2TextBox.Text = ParseBLERowString(macs[1], out type);
+			bleType2ComboBox.SelectedIndex = type;
 
-			bleMac3TextBox.Text = ParseBLERowString(macs[2], out tmp1);
-			bleType3ComboBox.SelectedIndex = tmp1;
+			bleMac3TextBox.Text = ParseBLERowString(macs[2], out type);
+			bleType3ComboBox.SelectedIndex = type;
 
-			bleMac4TextBox.Text = ParseBLERowString(macs[3], out tmp1);
-			bleType4ComboBox.SelectedIndex = tmp1;
+			bleMac4TextBox.Text = ParseBLERowString(macs[3], out type);
+			bleType4ComboBox.SelectedIndex = type;
 
-			bleMac5TextBox.Text = ParseBLERowString(macs[4], out tmp1);
-			bleType5ComboBox.SelectedIndex = tmp1;
+			bleMac5TextBox.Text = ParseBLERowString(macs[4], out type);
+			bleType5ComboBox.SelectedIndex = type;
 
-			bleMac6TextBox.Text = ParseBLERowString(macs[5], out tmp1);
-			bleType6ComboBox.SelectedIndex = tmp1;
+			bleMac6TextBox.Text = ParseBLERowString(macs[5], out type);
+			bleType6ComboBox.SelectedIndex = type;
 
-			bleMac7TextBox.Text = ParseBLERowString(macs[6], out tmp1);
-			bleType7ComboBox.SelectedIndex = tmp1;
+			bleMac7TextBox.Text = ParseBLERowString(macs[6], out type);
+			bleType7ComboBox.SelectedIndex = type;
 
-			bleMac8TextBox.Text = ParseBLERowString(macs[7], out tmp1);
-			bleType8ComboBox.SelectedIndex = tmp1;
+			bleMac8TextBox.Text = ParseBLERowString(macs[7], out type);
+			bleType8ComboBox.SelectedIndex = type;
 		}
 		private System.Collections.Generic.List<Byte> GetBLERowByte(string mac, Int32 type)
 		{

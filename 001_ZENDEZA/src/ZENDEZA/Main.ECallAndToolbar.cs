@@ -416,8 +416,7 @@ namespace ZENDEZA
 
         private int cboxVehiclePropusion_GetValue()
         {
-            int result = 0;
-            return result;
+            return 0;
         }
 
         /// <summary>
@@ -615,8 +614,7 @@ namespace ZENDEZA
             if (fortConf.Version >= 1.59)
             {
                 pass = new FortPassword(loadParam, saveParam, fort, res);
-                DTestPassword t = new DTestPassword(SaveParam);
-                if (!pass.TestPassword(t))
+                if (!pass.TestPassword(SaveParam))
                     return;
             }
 
@@ -710,15 +708,6 @@ namespace ZENDEZA
                 attrValue.InnerText = var.Value;
                 doc.DocumentElement.AppendChild(nodeParam);
             }
-            List<ConfVar> list;
-            list = new List<ConfVar>();
-            foreach (ConfVar v in fortConf.paramList)
-            {
-                // The list collected here is never read, so it has no effect on the file written.
-                if (v.Value == "" && (v.type == "b" || v.type == "w" || v.type == "b"))
-                    list.Add(v);
-            }
-
             doc.Save(filename);
         }
 
@@ -767,7 +756,6 @@ namespace ZENDEZA
                     var.update = false;
                 }
                 SaveFile(saveFileDialog.FileName);
-                string str = res.GetString("ConfigurationSaved", clt);
                 MessageBox.Show(
                     res.GetString("ConfigurationSaved", clt),
                     res.GetString("Warning", clt), MessageBoxButtons.OK);
@@ -783,8 +771,7 @@ namespace ZENDEZA
         private string GetHexFromCharsString(string value)
         {
             string result = string.Empty;
-            string tt = value;
-            foreach (char c in tt)
+            foreach (char c in value)
             {
                 result += ((int)c).ToString("X2");
             }
@@ -911,8 +898,7 @@ namespace ZENDEZA
         /// </summary>
         string StringTwoByteValue(string value)
         {
-            string result = "00000";
-            result = value;
+            string result = value;
             for (int i = value.Length; i < "00000".Length; i++)
             {
                 result = "0" + result;
@@ -958,8 +944,7 @@ namespace ZENDEZA
             {
                 // An entry is the MCC followed by the MNC with no separator. Entries are also
                 // concatenated with no separator when saved.
-                string temp = fr.mcc + fr.mnc;
-                lbBlackList.Items.Add(temp);
+                lbBlackList.Items.Add(fr.mcc + fr.mnc);
             }
 
         }
@@ -981,8 +966,7 @@ namespace ZENDEZA
             frAddBlackList fr = new frAddBlackList();
             if (fr.ShowDialog() == DialogResult.OK)
             {
-                string temp = fr.mcc + fr.mnc;
-                lbWhiteList.Items.Add(temp);
+                lbWhiteList.Items.Add(fr.mcc + fr.mnc);
             }
         }
 

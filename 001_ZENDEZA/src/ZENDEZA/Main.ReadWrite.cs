@@ -27,14 +27,14 @@ namespace ZENDEZA
 
         private void button2_Click(object sender, EventArgs e)
         {
-            ComponentResourceManager resEC = new ComponentResourceManager(typeof(RalvaVik.Strings));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
 
             //Обработка ввода пользовательского телефонного номера
             if (tbTestPhone.Text.Length > 15)
             {
                 // Numbers longer than 15 characters are rejected before the pattern check runs.
-                MessageBox.Show(this, resEC.GetString("PhoneNumberErrorCountChar", clt),
-                                resEC.GetString("Warning", clt), MessageBoxButtons.OK);
+                MessageBox.Show(this, resources.GetString("PhoneNumberErrorCountChar", clt),
+                                resources.GetString("Warning", clt), MessageBoxButtons.OK);
                 return;
             }
 
@@ -44,22 +44,22 @@ namespace ZENDEZA
 
             if (!System.Text.RegularExpressions.Regex.IsMatch(tbTestPhone.Text, reRuleTel))
             {
-                MessageBox.Show(this, resEC.GetString("PhoneNumberErrorChar", clt),
-                                resEC.GetString("Warning", clt), MessageBoxButtons.OK);
+                MessageBox.Show(this, resources.GetString("PhoneNumberErrorChar", clt),
+                                resources.GetString("Warning", clt), MessageBoxButtons.OK);
                 return;
             }
 
             //Обработка ввода телефонного номера MND
             if (tbSmsMnd.Text.Length > 15)
             {
-                MessageBox.Show(this, resEC.GetString("SMSNumberErrorCountChar", clt),
-                                resEC.GetString("Warning", clt), MessageBoxButtons.OK);
+                MessageBox.Show(this, resources.GetString("SMSNumberErrorCountChar", clt),
+                                resources.GetString("Warning", clt), MessageBoxButtons.OK);
                 return;
             }
 
             if (!System.Text.RegularExpressions.Regex.IsMatch(tbSmsMnd.Text, reRuleTel))
             {
-                MessageBox.Show(this, resEC.GetString("SMSNumberErrorChar", clt), resEC.GetString("Warning", clt), MessageBoxButtons.OK);
+                MessageBox.Show(this, resources.GetString("SMSNumberErrorChar", clt), resources.GetString("Warning", clt), MessageBoxButtons.OK);
                 return;
             }
         }
@@ -67,7 +67,7 @@ namespace ZENDEZA
         {
             LoadParam(0);
         }
-        protected void LoadParam(int param)
+        protected void LoadParam(int group)
         {
             fort.MyUsbDevice = MyUsbDevice;
 
@@ -86,10 +86,10 @@ namespace ZENDEZA
             paramIndex = 0;
             NextRow = false;
             timerGetSerialPorts.Enabled = true;
-            loadparam = fortConf.GetLoadList(param);
+            loadparam = fortConf.GetLoadList(group);
             // The grid shows the group being read, as SetNextRow and SetRow colour a row per
             // parameter.
-            comboBox1.SelectedIndex = param < comboBox1.Items.Count ? param : -1;
+            comboBox1.SelectedIndex = group < comboBox1.Items.Count ? group : -1;
             // Sorting by Version groups parameters by firmware version, so SetNextRow can stop at
             // the first entry newer than the connected device.
             loadparam = loadparam.OrderBy(t => t.Version).ToList();
@@ -111,9 +111,9 @@ namespace ZENDEZA
                 timerGetSerialPorts.Enabled = false;
                 timerReadStatus.Enabled = false;
 
-                foreach (var param1 in fortConf.paramList)
+                foreach (var param in fortConf.paramList)
                 {
-                    param1.update = false;
+                    param.update = false;
                 }
             }
             else IsReadFromDevice = true;
@@ -223,9 +223,9 @@ namespace ZENDEZA
                 // paramIndex was already advanced after the request went out, so the parameter
                 // currently being read sits at paramIndex-1. Only a reply for that id releases the
                 // next read; replies for other ids just update their controls.
-                var prevParam = loadparam[paramIndex-1];
+                var currentParam = loadparam[paramIndex-1];
 
-                if (prevParam.id == id)
+                if (currentParam.id == id)
                 {
                     // NextRow is polled by timerGetSerialPorts during loading and by timerSetParam
                     // during saving, so this flag drives both sequences forward one step per tick.
@@ -277,11 +277,9 @@ namespace ZENDEZA
             if (e.Cell.Index == 2)
             {
                 int id = Convert.ToInt32(e.Cell.Row.Cells[0].Text);
-                // The id is replaced by its list index, and paramList is then indexed by that
-                // position.
-                id = fortConf.FindIndex(id);
-                fortConf.paramList[id].Value = e.Cell.Text;
-                fortConf.paramList[id].update = true;
+                int index = fortConf.FindIndex(id);
+                fortConf.paramList[index].Value = e.Cell.Text;
+                fortConf.paramList[index].update = true;
                 e.Cell.Row.BackColor = Color.FromArgb(222, 222, 222);
             }
         }
@@ -296,14 +294,12 @@ namespace ZENDEZA
             comboBox1.SelectedIndex = 0;
             timerSetParam.Enabled = true;
             toSaveConf.Clear();
-            var lvp =fortConf.LoadNotValidParam();
+            var notValidParams =fortConf.LoadNotValidParam();
             foreach (var confvar in fortConf.paramList)
             {
                 // Parameters reported as not valid for the firmware are never written, even when
                 // the user changed them.
-                var tempList = lvp.Where(t => t.id == confvar.id);
-                List<ConfVar> temp = tempList.ToList();
-                if (temp.Count > 0)//Если параметр предел. не писать!!!  (при записи в последнюю версию FORT невозможно записать параметры предел. пользовани
+                if (notValidParams.Any(t => t.id == confvar.id))//Если параметр предел. не писать!!!  (при записи в последнюю версию FORT невозможно записать параметры предел. пользовани
                 {
                     continue;
                 }
@@ -323,17 +319,17 @@ namespace ZENDEZA
             // In EG mode without monitoring, a password check is created before the write starts.
             if (fortConf.IsEg && !fortConf.Mon)
             {
-                var resEC = new ComponentResourceManager(typeof(RalvaVik.Strings));
-                var password = new FortPassword(loadParam, saveParam, fort, resEC);   //The password verification
+                var resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
+                var password = new FortPassword(loadParam, saveParam, fort, resources);   //The password verification
             }
 
             // In EG monitoring mode only parameters flagged isMonitoring stay in the write list;
             // all others are dropped.
             if (fortConf.IsEg && fortConf.Mon)
             {
-                List<ConfVar> withoutERA = new List<ConfVar>();
-                toSaveConf.ForEach(n => { if (n.isMonitoring) withoutERA.Add(n); });
-                toSaveConf = withoutERA;
+                List<ConfVar> monitoringParams = new List<ConfVar>();
+                toSaveConf.ForEach(n => { if (n.isMonitoring) monitoringParams.Add(n); });
+                toSaveConf = monitoringParams;
             }
 
             frProgress.progressBar1.Minimum = 0;
@@ -366,9 +362,7 @@ namespace ZENDEZA
         }
         protected void ShowDialogNoValidParam()
         {
-            ComponentResourceManager resEC = new ComponentResourceManager(typeof(RalvaVik.Strings));
-            List<ConfVar> invalidParamList;
-            invalidParamList = fortConf.LoadNotValidParam();
+            List<ConfVar> invalidParamList = fortConf.LoadNotValidParam();
             if (invalidParamList.Count == 0) {
                 return;
             }
@@ -376,10 +370,9 @@ namespace ZENDEZA
             List<string> invalidParams = new List<string>();
             foreach(ConfVar param in invalidParamList)
             {
-                string temp = param.description + "; "
+                invalidParams.Add(param.description + "; "
                             + param.name + "; Version:"
-                            + param.Version.ToString();
-                invalidParams.Add(temp);
+                            + param.Version.ToString());
 
             }
             frListNoValidParam.SetListBox(invalidParams);
@@ -402,9 +395,8 @@ namespace ZENDEZA
                     frProgress.progressBar1.Refresh();
                     frProgress.lbParamName.Text = param.name;
 
-                    string str = param.Value;
                     countReapeatWrite = 0;
-                    fort.SetFortParam(param.id, str);
+                    fort.SetFortParam(param.id, param.Value);
                     timerWriteStatus.Enabled = true;
                     var row = FindRowById(param.id);
 

@@ -103,11 +103,9 @@ namespace ZENDEZA
             // An empty value falls back to the default, 0xFFFFFFFF unless the caller passes
             // another, so the box shows FFFFFFFF.
             if (String.IsNullOrEmpty(value)) value = defaultValue.ToString();
-            UInt32 val = Convert.ToUInt32(defaultValue);
             // The stored decimal string is shown as uppercase hex without prefix or padding; a
             // non-numeric string throws here.
-            String hexValue = Convert.ToUInt32(value).ToString("X");
-            tb.Text = hexValue;
+            tb.Text = Convert.ToUInt32(value).ToString("X");
         }
         #endregion
 
@@ -459,8 +457,8 @@ namespace ZENDEZA
             }
             // The VIN is upper-cased before matching, so lower-case letters pass; only letters and
             // digits are allowed, with no length check here.
-            string vin = "^[0-9A-Z]+$";
-            if (!System.Text.RegularExpressions.Regex.IsMatch(mtbVIN.Text.ToUpper(), vin) && mtbVIN.Text != "" && mtbVIN.Text != "\0")
+            string vinPattern = "^[0-9A-Z]+$";
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mtbVIN.Text.ToUpper(), vinPattern) && mtbVIN.Text != "" && mtbVIN.Text != "\0")
             {
                 MessageBox.Show(this, "Поле VIN должно содержать симвлы (A..Z, 0..9)", res.GetString("Warning", clt), MessageBoxButtons.OK);
                 mtbVIN.Focus();
@@ -547,13 +545,13 @@ namespace ZENDEZA
             var = fortConf.Find(205);
             // Bit 0 DHCP, bit 1 other-server flag, bit 2 802.1X use. Example: DHCP and 802.1X on
             // gives 5.
-            int radio = 0;
-            radio += Convert.ToUInt16(cbWiFi8021use.Checked);
-            radio <<= 1;
-            radio += Convert.ToUInt16(cbWIFIUseOtherServer.Checked);
-            radio <<= 1;
-            radio += Convert.ToUInt16(cbDHCPWiFion.Checked);
-            var.Value = radio.ToString();
+            int wifiFlags = 0;
+            wifiFlags += Convert.ToUInt16(cbWiFi8021use.Checked);
+            wifiFlags <<= 1;
+            wifiFlags += Convert.ToUInt16(cbWIFIUseOtherServer.Checked);
+            wifiFlags <<= 1;
+            wifiFlags += Convert.ToUInt16(cbDHCPWiFion.Checked);
+            var.Value = wifiFlags.ToString();
             var.update = true;
             //Имя сети
             var = fortConf.Find(206);
@@ -874,7 +872,7 @@ namespace ZENDEZA
         }
         #endregion
 
-        #region Extended accelerometer
+        #region Extended send periods
 
         /// <summary>
         /// Splits a period across two parameters: the first holds the value below 65536, the second

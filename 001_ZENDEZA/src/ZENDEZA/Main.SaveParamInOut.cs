@@ -167,7 +167,7 @@ namespace ZENDEZA
         {
             if ((e.Editor is XPTable.Editors.ComboBoxCellEditor))
             {
-                ComponentResourceManager resxgroup2 =
+                ComponentResourceManager strings =
                     new ComponentResourceManager(typeof(RalvaVik.Strings));
                 // Rows 0 and 1 are the analog-capable inputs and get the analog list. Rows from 2
                 // up get the digital and counter list.
@@ -175,22 +175,22 @@ namespace ZENDEZA
                 {
                     (e.Editor as XPTable.Editors.ComboBoxCellEditor).Items.Clear();
                     (e.Editor as XPTable.Editors.ComboBoxCellEditor).Items.AddRange(new object[] {
-                        resxgroup2.GetString("NotUsed"),
-                        resxgroup2.GetString("Analog"),
-                        resxgroup2.GetString("AnalogWithAliasing"),
+                        strings.GetString("NotUsed"),
+                        strings.GetString("Analog"),
+                        strings.GetString("AnalogWithAliasing"),
                         "ACU TAKATA"});
                 }
                 if (e.Column == 2 && e.Row > 1)
                 {
                     (e.Editor as XPTable.Editors.ComboBoxCellEditor).Items.Clear();
                     (e.Editor as XPTable.Editors.ComboBoxCellEditor).Items.AddRange(new object[] {
-                        resxgroup2.GetString("NotUsed"),
-                        resxgroup2.GetString("DigitalWithNormalZ"),
-                        resxgroup2.GetString("DigitalWithNormalR"),
-                        resxgroup2.GetString("Enumerable"),
-                        resxgroup2.GetString("EnumerableAvg"),
-                        resxgroup2.GetString("EnumerableMax"),
-                        resxgroup2.GetString("Frequency")});
+                        strings.GetString("NotUsed"),
+                        strings.GetString("DigitalWithNormalZ"),
+                        strings.GetString("DigitalWithNormalR"),
+                        strings.GetString("Enumerable"),
+                        strings.GetString("EnumerableAvg"),
+                        strings.GetString("EnumerableMax"),
+                        strings.GetString("Frequency")});
                     (e.Editor as XPTable.Editors.ComboBoxCellEditor).MaxDropDownItems = 9;                    
                 }
             }
@@ -204,37 +204,37 @@ namespace ZENDEZA
         private string PortGetNameMode(int mode)
         {
             //NotUsed, Analog, AnalogWithAliasing,DigitalWithNormalZ, DigitalWithNormalR,  Enumerable, EnumerableAvg, EnumerableMax
-            ComponentResourceManager resxgroup2 =
+            ComponentResourceManager strings =
                     new ComponentResourceManager(typeof(RalvaVik.Strings));
-            string res = resxgroup2.GetString("NotUsed");
+            string res = strings.GetString("NotUsed");
             switch (mode)
             {
                 case 0:
-                    res = resxgroup2.GetString("NotUsed");
+                    res = strings.GetString("NotUsed");
                     break;
                 case 1:
-                    res = resxgroup2.GetString("Analog");
+                    res = strings.GetString("Analog");
                     break;
                 case 2:
-                    res = resxgroup2.GetString("AnalogWithAliasing");
+                    res = strings.GetString("AnalogWithAliasing");
                     break;
                 case 3:
-                    res = resxgroup2.GetString("DigitalWithNormalZ");
+                    res = strings.GetString("DigitalWithNormalZ");
                     break;
                 case 4:
-                    res = resxgroup2.GetString("DigitalWithNormalR");
+                    res = strings.GetString("DigitalWithNormalR");
                     break;
                 case 5:
-                    res = resxgroup2.GetString("Enumerable");
+                    res = strings.GetString("Enumerable");
                     break;
                 case 6:
-                    res = resxgroup2.GetString("EnumerableAvg");
+                    res = strings.GetString("EnumerableAvg");
                     break;
                 case 7:
-                    res = resxgroup2.GetString("EnumerableMax");
+                    res = strings.GetString("EnumerableMax");
                     break;
                 case 8:
-                    res = resxgroup2.GetString("Frequency");
+                    res = strings.GetString("Frequency");
                     break;
             }
             return res;
@@ -244,8 +244,6 @@ namespace ZENDEZA
         private int PortGetNumMode(string mode)
         {
             int nummode = 0;
-            ComponentResourceManager resxgroup2 =
-                new ComponentResourceManager(typeof(RalvaVik.Strings));
             if (conf.Language == "en")
             {
                 switch (mode)
@@ -317,8 +315,7 @@ namespace ZENDEZA
         /// </summary>
         private void SaveParamInOut()
         {
-            Row row = new Row();
-            row = this.tableModel1.Rows[0];
+            Row row = this.tableModel1.Rows[0];
             // Table rows 0..5 each take three consecutive ids starting at 34, in steps of 3.
             // SetParamPortRow moves every base id from 40 upward by 3.
             int numparam = 34;
@@ -562,19 +559,19 @@ namespace ZENDEZA
             cf = fortConf.Find(98);
             // Bit 0 is the send-message flag and bits 1..5 are phones 1..5. For example, send plus
             // phone 2 gives 5. The battery mask below uses the same layout.
-            int prom = 0;
-            prom += Convert.ToUInt16(cbPowerPhone5.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbPowerPhone4.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbPowerPhone3.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbPowerPhone2.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbPowerPhone1.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbPowerSendMsg.Checked);
-            cf.Value = prom.ToString();
+            int alarmMask = 0;
+            alarmMask += Convert.ToUInt16(cbPowerPhone5.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbPowerPhone4.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbPowerPhone3.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbPowerPhone2.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbPowerPhone1.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbPowerSendMsg.Checked);
+            cf.Value = alarmMask.ToString();
             cf.update = true;
 
             //Батарейка
@@ -588,19 +585,19 @@ namespace ZENDEZA
 
             //Телефонные номера
             cf = fortConf.Find(101);
-            prom = 0;
-            prom += Convert.ToUInt16(cbBatPhone5.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbBatPhone4.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbBatPhone3.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbBatPhone2.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbBatPhone1.Checked);
-            prom <<= 1;
-            prom += Convert.ToUInt16(cbBatSendMsg.Checked);
-            cf.Value = prom.ToString();
+            alarmMask = 0;
+            alarmMask += Convert.ToUInt16(cbBatPhone5.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbBatPhone4.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbBatPhone3.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbBatPhone2.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbBatPhone1.Checked);
+            alarmMask <<= 1;
+            alarmMask += Convert.ToUInt16(cbBatSendMsg.Checked);
+            cf.Value = alarmMask.ToString();
             cf.update = true;
 
             //Нагревательная мати

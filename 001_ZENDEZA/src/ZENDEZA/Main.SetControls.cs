@@ -96,25 +96,25 @@ namespace ZENDEZA
                     case 204:
                         // Bit flags: bit 0 is GSM, bit 1 is Wi-Fi, bits 4 and 5 are the two extra
                         // wireless switches. For example, 0x13 checks GSM, Wi-Fi and ON4.
-                        int flag201 = Convert.ToInt32(confvar.Value);
-                        int val01 = flag201 & 1;
+                        int flag204 = Convert.ToInt32(confvar.Value);
+                        int val01 = flag204 & 1;
                         cbGSMon.Checked = Convert.ToBoolean(val01);
-                        val01 = (flag201 >> 1) & 1;
+                        val01 = (flag204 >> 1) & 1;
                         cbWiFion.Checked = Convert.ToBoolean(val01);
-                        val01 = (flag201 >> 4) & 1;
+                        val01 = (flag204 >> 4) & 1;
                         cbWIRELESS_ON4.Checked = Convert.ToBoolean(val01);
-                        val01 = (flag201 >> 5) & 1;
+                        val01 = (flag204 >> 5) & 1;
                         cbWIRELESS_ON5.Checked = Convert.ToBoolean(val01);
                         break;
                     case 205:
                         // Bit 0 is DHCP, bit 1 is the other server, bit 2 is 802.1X. For example,
                         // 5 checks DHCP and 802.1X.
-                        int flag202 = Convert.ToInt32(confvar.Value);
-                        int val02 = flag202 & 1;
+                        int flag205 = Convert.ToInt32(confvar.Value);
+                        int val02 = flag205 & 1;
                         cbDHCPWiFion.Checked = Convert.ToBoolean(val02);
-                        val02 = (flag202 >> 1) & 1;
+                        val02 = (flag205 >> 1) & 1;
                         cbWIFIUseOtherServer.Checked = Convert.ToBoolean(val02);
-                        val02 = (flag202 >> 2) & 1;
+                        val02 = (flag205 >> 2) & 1;
                         cbWiFi8021use.Checked = Convert.ToBoolean(val02);
                         break;
                     case 206:
@@ -492,7 +492,7 @@ namespace ZENDEZA
                     case 171:
                         // Checked only when the value equals this exact constant; any other value
                         // unchecks it.
-                        cbROLLOVER_DETECTION_ON.Checked = Convert.ToUInt16(confvar.Value) == (0x8A51) ? true : false;
+                        cbROLLOVER_DETECTION_ON.Checked = Convert.ToUInt16(confvar.Value) == 0x8A51;
                         break;
                     case 150:
                         nudG_FORCE_TOLERANCE.Value = Convert.ToUInt16(confvar.Value);
@@ -637,8 +637,6 @@ namespace ZENDEZA
                         break;
                     case 537:
                         {
-                            var resources = new ComponentResourceManager(typeof(Strings));
-
                             nudCALIBRATION_YAW_ANGLE.Value = Convert.ToDecimal(confvar.Value);
                             if (fort.TestCalibrate)
                             {
@@ -688,11 +686,11 @@ namespace ZENDEZA
                         nudRadioUnmuteDelay.Value = Convert.ToInt32(confvar.Value);
                         break;
                     case 177:
-                        int cFG13 = Convert.ToInt32(confvar.Value);
+                        int flag177 = Convert.ToInt32(confvar.Value);
 
                         // Bit 0 is GLONASS-only and bit 3 is P90. For example, 9 checks both.
-                        cbGlonassOnly.Checked = Convert.ToBoolean(cFG13 & 0x0001);
-                        cbP90.Checked = Convert.ToBoolean((cFG13 >> 3) & 0x01);
+                        cbGlonassOnly.Checked = Convert.ToBoolean(flag177 & 0x0001);
+                        cbP90.Checked = Convert.ToBoolean((flag177 >> 3) & 0x01);
                         break;
                     #endregion
 
@@ -700,63 +698,63 @@ namespace ZENDEZA
                     case 34:
                         // Input rows are fixed: row 0 is the first input and rows 1 to 5 are the
                         // following ones. The cell index selects the column.
-                        var inRow1 = tableModel1.Rows[0];
+                        var inRow34 = tableModel1.Rows[0];
 
-                        var inCell = inRow1.Cells[1];
-                        inCell.Text = confvar.Value;
+                        var inCell34 = inRow34.Cells[1];
+                        inCell34.Text = confvar.Value;
                         break;
                     case 35:
-                        var inRow2 = tableModel1.Rows[0];
+                        var inRow35 = tableModel1.Rows[0];
 
-                        var inCell2 = inRow2.Cells[2];
-                        int val2 = Convert.ToInt32(confvar.Value);
-                        inCell2.Text = PortGetNameMode(val2);
+                        var inCell35 = inRow35.Cells[2];
+                        int val35 = Convert.ToInt32(confvar.Value);
+                        inCell35.Text = PortGetNameMode(val35);
                         break;
                     case 36:
-                        var inRow3 = tableModel1.Rows[0];
+                        var inRow36 = tableModel1.Rows[0];
 
-                        int valFlag3 = Convert.ToInt32(confvar.Value);
+                        int valFlag36 = Convert.ToInt32(confvar.Value);
 
-                        var inCell3 = inRow3.Cells[3];
+                        var inCell36 = inRow36.Cells[3];
                         // Bits 0 to 6 of the flag go to cells 3 to 9 in order. For example, 0x05
                         // checks cells 3 and 5.
-                        int val3 = valFlag3 & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[4];
-                        val3 = (valFlag3 >> 1) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[5];
-                        val3 = (valFlag3 >> 2) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[6];
-                        val3 = (valFlag3 >> 3) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[7];
-                        val3 = (valFlag3 >> 4) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[8];
-                        val3 = (valFlag3 >> 5) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
-                        inCell3 = inRow3.Cells[9];
-                        val3 = (valFlag3 >> 6) & 0x0001;
-                        inCell3.Checked = Convert.ToBoolean(val3);
+                        int val36 = valFlag36 & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[4];
+                        val36 = (valFlag36 >> 1) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[5];
+                        val36 = (valFlag36 >> 2) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[6];
+                        val36 = (valFlag36 >> 3) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[7];
+                        val36 = (valFlag36 >> 4) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[8];
+                        val36 = (valFlag36 >> 5) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
+                        inCell36 = inRow36.Cells[9];
+                        val36 = (valFlag36 >> 6) & 0x0001;
+                        inCell36.Checked = Convert.ToBoolean(val36);
                         break;
                     case 37:
-                        var inRow7 = tableModel1.Rows[1];
+                        var inRow37 = tableModel1.Rows[1];
 
-                        var inCell7 = inRow7.Cells[1];
-                        inCell7.Text = confvar.Value;
+                        var inCell37 = inRow37.Cells[1];
+                        inCell37.Text = confvar.Value;
                         break;
                     case 38:
-                        var inRow8 = tableModel1.Rows[1];
+                        var inRow38 = tableModel1.Rows[1];
 
-                        var inCell8 = inRow8.Cells[2];
-                        int val8 = Convert.ToInt32(confvar.Value);
-                        inCell8.Text = PortGetNameMode(val8);
+                        var inCell38 = inRow38.Cells[2];
+                        int val38 = Convert.ToInt32(confvar.Value);
+                        inCell38.Text = PortGetNameMode(val38);
                         break;
                     case 39:
-                        var inRow9 = tableModel1.Rows[1];
-                        SetPhoneIO(inRow9, confvar.Value);
+                        var inRow39 = tableModel1.Rows[1];
+                        SetPhoneIO(inRow39, confvar.Value);
                         break;
                     //Цифровой вход 2
                     case 43:
@@ -1023,21 +1021,21 @@ namespace ZENDEZA
                         }
                         else
                         {
-                            byte cam_moder = Convert.ToByte(confvar.Value);
+                            byte cam_mode = Convert.ToByte(confvar.Value);
                             // Bits 6 and 7 are separate checkboxes. The low nibble selects the
                             // mode: 1 selects index 0, 3 selects index 2, and anything else
                             // selects index 1. For example, 0x43 checks CamMode2 and selects index
                             // 2.
-                            cbCamMode2.Checked = (cam_moder & 0x40) > 0;
-                            cbCamMode3.Checked = (cam_moder & 0x80) > 0;
+                            cbCamMode2.Checked = (cam_mode & 0x40) > 0;
+                            cbCamMode3.Checked = (cam_mode & 0x80) > 0;
 
-                            int cam_moder1 = Convert.ToInt32(cam_moder & 0x0F);
-                            if (cam_moder1 == 1)
+                            int cam_mode_low = cam_mode & 0x0F;
+                            if (cam_mode_low == 1)
                                 cbCamMode1.SelectedIndex = 0;
-                            if (cam_moder1 == 3)
+                            if (cam_mode_low == 3)
                                 cbCamMode1.SelectedIndex = 2;
 
-                            if ((cam_moder1 != 3) && (cam_moder1 != 1))
+                            if ((cam_mode_low != 3) && (cam_mode_low != 1))
                                 cbCamMode1.SelectedIndex = 1;
                         }
                         break;
@@ -1405,7 +1403,7 @@ namespace ZENDEZA
                         {
                             // Only the low 7 bits are used, e.g. 0x85 shows as 5.
                             uint flag522 = Convert.ToUInt32(confvar.Value) & 0x7F;
-                            nudMISC2_SETTINGS.Value = Convert.ToUInt32(confvar.Value) & 0x7F;
+                            nudMISC2_SETTINGS.Value = flag522;
                         }
                         catch (Exception e522)
                         {

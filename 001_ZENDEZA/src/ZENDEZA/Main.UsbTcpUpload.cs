@@ -116,7 +116,7 @@ namespace ZENDEZA
             catch (Exception ex)
             {
 
-                MessageBox.Show(resources.GetString("ConnectDeviceError", clt) + ":" + ex.Message.ToString(), resources.GetString("Error", clt), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(resources.GetString("ConnectDeviceError", clt) + ":" + ex.Message, resources.GetString("Error", clt), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AddToLog("USBDeviceConnect" + ex.ToString());
                 return false;
             }
@@ -240,8 +240,7 @@ namespace ZENDEZA
         {
             if (InvokeRequired)
             {
-                GUIToClose_delegate f = new GUIToClose_delegate(GUIToClose);
-                Invoke(f);
+                Invoke(new GUIToClose_delegate(GUIToClose));
             }
             else
             {
@@ -461,7 +460,7 @@ namespace ZENDEZA
                     catch (Exception ex)
                     {
 
-                        AddToLog(" TCP Error: " + ex.Message.ToString());
+                        AddToLog(" TCP Error: " + ex.Message);
                         // As on USB, a frame that could not be decoded is dropped.
                         packet.Clear();
                         rcv_state = 0;
@@ -489,7 +488,7 @@ namespace ZENDEZA
             catch (Exception ex)
             {
 
-                AddToLog(" TXFnet: connection_OnClose: " + ex.Message.ToString());
+                AddToLog(" TXFnet: connection_OnClose: " + ex.Message);
             }
         }
 
@@ -523,7 +522,7 @@ namespace ZENDEZA
             catch (Exception ex)
             {
 
-                AddToLog("TCP Error: " + ex.Message.ToString());
+                AddToLog("TCP Error: " + ex.Message);
             }
         }
 
@@ -571,7 +570,7 @@ namespace ZENDEZA
             {
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 string errormes = resources.GetString("TcpPortOpenError", clt) + "\n";
-                AddToLog("StartTCPListen Error: " + ex.Message.ToString());
+                AddToLog("StartTCPListen Error: " + ex.Message);
                 MessageBox.Show(errormes, resources.GetString("Error", clt), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -961,7 +960,7 @@ namespace ZENDEZA
             int ErrorCount=Convert.ToInt16(frProgress.lbError.Text);
             ErrorCount++;
             frProgress.lbError.Text = ErrorCount.ToString();
-            if (CountAttemptsSendFile > Convert.ToInt32(conf.RepeatIteration))
+            if (CountAttemptsSendFile > conf.RepeatIteration)
             {
                 timerSendFile.Enabled = false;
                 timerSendFile.Stop();
@@ -1142,7 +1141,6 @@ namespace ZENDEZA
 
         private void btOpenVoiceMags_Click(object sender, EventArgs e)
         {
-            string OpenResult="";
             labelOpenVMres.Text = "";
             if (openVMFileDialog.ShowDialog() != DialogResult.OK) { }
             else
@@ -1150,7 +1148,7 @@ namespace ZENDEZA
                         
                 // loadXML returns an empty string on success and an error text otherwise. The
                 // empty case is replaced by a localised success message.
-                OpenResult= VM.loadXML(openVMFileDialog.FileName);
+                string OpenResult= VM.loadXML(openVMFileDialog.FileName);
                 labelOpenVMres.Text = OpenResult;
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 if (OpenResult=="") labelOpenVMres.Text =resources.GetString("Successful", clt);

@@ -49,13 +49,11 @@
         /// </summary>
         private bool IsReadFromDevice;
         /// <summary>
-        /// Upper bound used for row counts. The name suggests the debug message table, but nothing
-        /// in this list ties it to a particular table. Being const, it is baked in at compile time.
+        /// Most rows the debug message table holds; a full table is emptied (DebugLineAdd).
         /// </summary>
         private const int max_row_count = 10000;
         /// <summary>
-        /// Fixed size for a debug state block. As a const, the value is copied into every place in
-        /// this assembly that uses it, so changing it needs a rebuild of all of them.
+        /// Size of a debug state frame (packet type 3), which carries no length field.
         /// </summary>
         private const int DEBUG_STATE_SIZE = 18;
         private Fort fort;

@@ -219,9 +219,7 @@ namespace ZENDEZA
             // is little-endian on Windows x86/x64.
             foreach (TVoiceMsg mess in voiceMsgs)
             {
-                byte[] b = new byte[4];
-
-                b = BitConverter.GetBytes(mess.lat);
+                byte[] b = BitConverter.GetBytes(mess.lat);
                 bytes[m++] = b[0];
                 bytes[m++] = b[1];
                 bytes[m++] = b[2];

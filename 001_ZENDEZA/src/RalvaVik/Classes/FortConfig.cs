@@ -30,7 +30,7 @@ namespace RalvaVik.Classes
         /// </summary>
         public string HwVersion { 
             get { return _HwVersion; } 
-            set { _GetHwVersion(value);
+            set { _SetHwVersion(value);
                 } }
 
         public string monit = "Фоновый мониторинг включен";
@@ -54,7 +54,7 @@ namespace RalvaVik.Classes
             VersionString = "10.00";
         }
        
-        protected void _GetHwVersion(string value)
+        protected void _SetHwVersion(string value)
         {
             Regex reg = new Regex(@"\d+(\.\d{1,3})?");
             MatchCollection matches = reg.Matches(value);
@@ -78,7 +78,7 @@ namespace RalvaVik.Classes
         {
             try
             {
-                using (StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
+                using (StreamReader sr = new StreamReader(Application.StartupPath + "\\var.txt"))
                 {
                     int i = 0;
                     while (!sr.EndOfStream)
@@ -104,7 +104,7 @@ namespace RalvaVik.Classes
             }
             catch (Exception exp)
             {
-                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message.ToString(), "Внимание", MessageBoxButtons.OK);
+                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message, "Внимание", MessageBoxButtons.OK);
             }
         }
 
@@ -117,7 +117,7 @@ namespace RalvaVik.Classes
             List<ConfVar> listConfVar = new List<ConfVar>();
             try
             {
-                using (StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
+                using (StreamReader sr = new StreamReader(Application.StartupPath + "\\var.txt"))
                 {
                     int i = 0;
                     while (!sr.EndOfStream)
@@ -158,7 +158,7 @@ namespace RalvaVik.Classes
             }
             catch (Exception exp)
             {
-                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message.ToString(), "Внимание", MessageBoxButtons.OK);
+                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message, "Внимание", MessageBoxButtons.OK);
                 return null;
             }
         }
@@ -192,7 +192,7 @@ namespace RalvaVik.Classes
             try
             {
                 int i = 0;
-                string[] lines = File.ReadAllLines(Application.StartupPath.ToString() + "\\var.txt");
+                string[] lines = File.ReadAllLines(Application.StartupPath + "\\var.txt");
                 foreach (string line in lines)
                 {
                     string[] elementsOfString = line.Split(':');
@@ -229,7 +229,7 @@ namespace RalvaVik.Classes
             }
             catch (Exception exp)
             {
-                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message.ToString(), "Внимание", MessageBoxButtons.OK);
+                MessageBox.Show("Ошибка чтения файла var.txt " + exp.Message, "Внимание", MessageBoxButtons.OK);
             }
         }
         //Удаляет из списка конфигурации параметры ЭРА-ГЛОНАСС
@@ -294,7 +294,7 @@ namespace RalvaVik.Classes
             string Mode = "";
             try
             {
-                StreamReader sr = new StreamReader(Application.StartupPath.ToString() + "\\mode.frt");
+                StreamReader sr = new StreamReader(Application.StartupPath + "\\mode.frt");
                 if (!sr.EndOfStream)
                 {
                     Mode = sr.ReadLine();
@@ -304,7 +304,7 @@ namespace RalvaVik.Classes
             }
             catch (Exception exp)
             {
-                MessageBox.Show("Ошибка чтения файла mode.frt " + exp.Message.ToString(), "Внимание", MessageBoxButtons.OK);
+                MessageBox.Show("Ошибка чтения файла mode.frt " + exp.Message, "Внимание", MessageBoxButtons.OK);
             }
             FortMode = Mode;
             return Mode;

@@ -17,8 +17,7 @@ namespace ZENDEZA.Classes
     public class Fort
     {
         /// <summary>
-        /// Id of the reset command. The code names no id for it; 0x102 is the free id between the
-        /// black-box commands 0x100/0x101 and the flash format 0x103.
+        /// Id of the reset command.
         /// </summary>
         public const int ResetId = 0x102;
         private const int WriteTimeout = 1000;
