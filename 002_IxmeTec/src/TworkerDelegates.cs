@@ -2,7 +2,7 @@ using System;
 
 namespace IxmeTec
 {
-    public delegate void LogTWDelegate(string imei, string text, string ex);
+    public delegate void LogTWDelegate(string text, string piid, string ex);
     public delegate string GetFileStringPhotoDelegate(ulong object_id, string file_name);
     /// <summary>
     /// proto_pref carries a protocol prefix along with the parsed device info.
