@@ -189,7 +189,7 @@ namespace ZENDEZA
 				macs.Add(value.Substring(i * 14, 14).ToUpper());
 			}
 
-			Int32 type = 0;
+			Int32 type;
 			bleMac1TextBox.Text = ParseBLERowString(macs[0], out type);
 			bleType1ComboBox.SelectedIndex = type;
 

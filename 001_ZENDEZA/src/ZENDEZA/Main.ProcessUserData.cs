@@ -344,7 +344,7 @@ namespace ZENDEZA
                                     tbCourse.Text = mt.GetSensorStringValue("angle");
                                     tbAlt.Text = mt.GetSensorStringValue("alt");
                                     pictureBox1.Image = RalvaVik.Properties.Resources.circle_grey;
-                                    // gps_state 3 is shown as gpsState and 2 as initialising. Every
+                                    // gps_state 3 is shown as valid and 2 as initialising. Every
                                     // other value, including a missing sensor, leaves the grey
                                     // "Invalid" state set just above.
                                     double gpsState = mt.getSensorValue("gps_state");

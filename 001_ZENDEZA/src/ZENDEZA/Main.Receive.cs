@@ -446,9 +446,9 @@ namespace ZENDEZA
                 {
                     var str_lenght = packet[6];
                     string str = Encoding.ASCII.GetString(packet.ToArray(), 7, str_lenght);
-                    // The parameter text runs from just after the name to the end of the payload. For
-                    // example, with len = 20 and str_lenght = 4, it spans (20 - 7 - 4) + 3 = 12
-                    // bytes starting at 11.
+                    // The parameter text runs from just after the name to the end of the payload.
+                    // For example, with len = 20 and str_lenght = 4, it spans (20 - 7 - 4) + 3 =
+                    // 12 bytes starting at 11.
                     string param = Encoding.ASCII.GetString(packet.ToArray(), 7 + str_lenght, (len - 7 - str_lenght) + 3);
                     // CR and LF are flattened to spaces so each debug entry stays on one line.
                     param = param.Replace("\r", " ");

@@ -99,7 +99,6 @@ namespace RalvaVik.Classes
                         }
                         i++;
                     }
-                    sr.Close();
                 }
             }
             catch (Exception exp)
@@ -152,7 +151,6 @@ namespace RalvaVik.Classes
                             listConfVar.Add(cvg);
                         i++;
                     }
-                    sr.Close();
                     return listConfVar;
                 }
             }
